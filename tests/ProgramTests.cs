@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using Brarozo.App;
+using Xunit;
+
+namespace Brarozo.Tests
+{
+    public class ProgramTests
+    {
+        internal static int Run(out string output, params string[] args)
+        {
+            TextWriter oldOut = Console.Out, oldError = Console.Error;
+            StringWriter writer = new StringWriter();
+            Console.SetOut(writer);
+            Console.SetError(writer);
+            try
+            {
+                return Program.Main(args);
+            }
+            finally
+            {
+                Console.SetOut(oldOut);
+                Console.SetError(oldError);
+                output = writer.ToString();
+            }
+        }
+
+        [Fact]
+        public void NoOrUnknownCommandPrintsUsage()
+        {
+            string output;
+            Assert.Equal(1, Run(out output));
+            Assert.Contains("usage:", output);
+            Assert.Equal(1, Run(out output, "nonsense"));
+            Assert.Equal(1, Run(out output, "payload", "only-one"));
+        }
+
+        [Fact]
+        public void PayloadCommandPrintsPackageAndFields()
+        {
+            string output;
+            Assert.Equal(0, Run(out output, "payload", "APP", "IAS-1", "1.0", "Cat", "Body"));
+            Assert.Contains("<encrypted_payload>", output);
+            Assert.Contains("CustomerReferenceNumber=IAS-1", output);
+            Assert.Contains("ReportContents=Body", output);
+        }
+    }
+}
