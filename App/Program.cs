@@ -1,4 +1,5 @@
 using System;
+using Brarozo.BRIROTEC;
 using Brarozo.Logging.Web;
 
 namespace Brarozo.App
@@ -6,14 +7,26 @@ namespace Brarozo.App
     public static class Program
     {
         private const string USAGE =
-            "usage: Brarozo.App payload APPID CUSTREF APPVERSION CATEGORY CONTENTS";
+            "usage: Brarozo.App payload APPID CUSTREF APPVERSION CATEGORY CONTENTS\n" +
+            "       Brarozo.App subtype INSTALLER_EXE_NAME [INSTALL_DIR [DATA_DIR]]";
 
         public static int Main(string[] args)
         {
             string command = args.Length > 0 ? args[0] : string.Empty;
-            if (command == "payload" && args.Length == 6)
+            try
             {
-                return Payload(args);
+                if (command == "payload" && args.Length == 6)
+                {
+                    return Payload(args);
+                }
+                if (command == "subtype" && args.Length >= 2 && args.Length <= 4)
+                {
+                    return SubType(args);
+                }
+            }
+            catch (ArgumentException e)
+            {
+                Console.Error.WriteLine(e.Message);
             }
             Console.Error.WriteLine(USAGE);
             return 1;
@@ -34,6 +47,23 @@ namespace Brarozo.App
             Console.WriteLine("ReportContents={0}", read.ReportContents);
             Console.WriteLine("AuditDateTime={0}", read.AuditDateTime);
             Console.WriteLine("ActionGuid={0}", read.ActionGuid);
+            return 0;
+        }
+
+        private static int SubType(string[] args)
+        {
+            BRIROTECInstallerSubType subType = BRIROTECInstallerSubType.FromInstallerExeName(args[1]);
+            DefaultDirs dirs = new DefaultDirs(subType, args.Length > 2 ? args[2] : null, args.Length > 3 ? args[3] : null);
+
+            Console.WriteLine("Key={0}", subType.Key);
+            Console.WriteLine("ProductName={0}", subType.ProductName);
+            Console.WriteLine("ApplicationId={0}", subType.ApplicationId);
+            Console.WriteLine("LoggingPrefix={0}", subType.LoggingPrefix);
+            Console.WriteLine("IniSectionName={0}", subType.IniSectionName);
+            Console.WriteLine("DriveLetter={0}", dirs.DriveLetter);
+            Console.WriteLine("InstallDir={0}", dirs.InstallDir);
+            Console.WriteLine("DataDir={0}", dirs.DataDir);
+            Console.WriteLine("SubTypeDataDir={0}", dirs.SubTypeDataDir);
             return 0;
         }
     }

@@ -44,5 +44,16 @@ namespace Brarozo.Tests
             Assert.Contains("CustomerReferenceNumber=IAS-1", output);
             Assert.Contains("ReportContents=Body", output);
         }
+
+        [Fact]
+        public void SubTypeCommandPrintsSubTypeAndFolders()
+        {
+            string output;
+            Assert.Equal(0, Run(out output, "subtype", "UpdateCT24.exe", "/srv/tax"));
+            Assert.Contains("ApplicationId=INSTALLER_BRIROTEC_TAX_CT_UPDATE", output);
+            Assert.Contains("SubTypeDataDir=/srv/tax/BRIROTECData/Platform", output);
+            Assert.Equal(1, Run(out output, "subtype", "unknown.exe"));
+            Assert.Contains("usage:", output);
+        }
     }
 }

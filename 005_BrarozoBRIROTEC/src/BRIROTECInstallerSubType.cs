@@ -44,7 +44,7 @@ namespace Brarozo.BRIROTEC
                     Key = "TP",
                     ProductName = PRODUCT_NAME_BRIROTEC_TAX_PLATFORM,
                     IniSectionName = BespokeGlobal.IniFileData.Section_Platform.INI_SECTION_NAME,
-                    ApplicationId = ApplicationTypeID.BRIROTECTaxCorpTaxNonSct.ToString(),
+                    ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_PLATFORM.ToString(),
                     LoggingPrefix = "BRIROTECTax_TP_Full",
                 };
                 return subType;
@@ -60,7 +60,7 @@ namespace Brarozo.BRIROTEC
                     Key = "TE",
                     ProductName = PRODUCT_NAME_BRIROTEC_TAX_EXPENSE,
                     IniSectionName = BespokeGlobal.IniFileData.Section_TaxExpense.INI_SECTION_NAME,
-                    ApplicationId = ApplicationTypeID.BRIROTECTaxExpenseSct.ToString(),
+                    ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_EXPENSE.ToString(),
                     LoggingPrefix = "BRIROTECTax_TE_Full",
                 };
                 return subType;
@@ -81,26 +81,26 @@ namespace Brarozo.BRIROTEC
                 // callers.
                 result = TP;
                 result.ProductName = PRODUCT_NAME_BRIROTEC_CT;
-                result.ApplicationId = ApplicationTypeID.BRIROTECTaxCorpTaxSc.ToString();
+                result.ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_CT_UPDATE.ToString();
                 result.LoggingPrefix = "BRIROTECTax_CT_Update";
             }
             else if (string.Equals(PRODUCT_NAME_BRIROTEC_TP, productName, StringComparison.OrdinalIgnoreCase))
             {
                 result = TP;
                 result.ProductName = PRODUCT_NAME_BRIROTEC_TP;
-                result.ApplicationId = ApplicationTypeID.BRIROTECTaxCorpTaxNonSctUpd.ToString();
+                result.ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_TP_UPDATE.ToString();
                 result.LoggingPrefix = "BRIROTECTax_TP_Update";
             }
             else if (string.Equals(PRODUCT_NAME_BRIROTEC_TAX_PLATFORM, productName, StringComparison.OrdinalIgnoreCase))
             {
                 result = TP;
                 result.ProductName = PRODUCT_NAME_BRIROTEC_TAX_PLATFORM;
-                result.ApplicationId = ApplicationTypeID.BRIROTECTaxCorpTaxNonSct.ToString();
+                result.ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_PLATFORM.ToString();
             }
             else if (string.Equals(PRODUCT_NAME_BRIROTEC_TAX_EXPENSE, productName, StringComparison.OrdinalIgnoreCase))
             {
                 result = TE;
-                result.ApplicationId = ApplicationTypeID.BRIROTECTaxExpenseSct.ToString();
+                result.ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_EXPENSE.ToString();
             }
             else
             {

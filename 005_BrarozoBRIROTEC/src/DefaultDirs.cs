@@ -8,7 +8,7 @@ namespace Brarozo.BRIROTEC
     /// Helper Class that pre configures dir/drive based on current computer
     /// and developer wishes
     /// </summary>
-    public class DefaultDirs
+    public class DefaultDirs : IPTPTaxInstallDirectoryInfo
     {
         /// <summary>
         /// Chooses a fixed drive with at least 5368709120 bytes (5 GiB) free. The layout is
