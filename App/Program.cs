@@ -1,5 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.IO;
+using System.Linq;
 using Brarozo.BRIROTEC;
+using Brarozo.GenHealthCheck;
+using Brarozo.GenHealthCheck.SingleTests;
+using Brarozo.GenHealthCheck.SingleTests.Tests;
 using Brarozo.Logging.Web;
 
 namespace Brarozo.App
@@ -8,7 +16,8 @@ namespace Brarozo.App
     {
         private const string USAGE =
             "usage: Brarozo.App payload APPID CUSTREF APPVERSION CATEGORY CONTENTS\n" +
-            "       Brarozo.App subtype INSTALLER_EXE_NAME [INSTALL_DIR [DATA_DIR]]";
+            "       Brarozo.App subtype INSTALLER_EXE_NAME [INSTALL_DIR [DATA_DIR]]\n" +
+            "       Brarozo.App healthcheck DBCONFIG_FILE DB_KEY";
 
         public static int Main(string[] args)
         {
@@ -22,6 +31,10 @@ namespace Brarozo.App
                 if (command == "subtype" && args.Length >= 2 && args.Length <= 4)
                 {
                     return SubType(args);
+                }
+                if (command == "healthcheck" && args.Length == 3)
+                {
+                    return HealthCheck(args[1], args[2]);
                 }
             }
             catch (ArgumentException e)
@@ -65,6 +78,49 @@ namespace Brarozo.App
             Console.WriteLine("DataDir={0}", dirs.DataDir);
             Console.WriteLine("SubTypeDataDir={0}", dirs.SubTypeDataDir);
             return 0;
+        }
+
+        /// <summary>
+        /// The host's part: composes the health checks with the model, picks them by test id and
+        /// runs the DB config check, then the login check on the same key.
+        /// </summary>
+        private static int HealthCheck(string configFile, string dbKey)
+        {
+            string dataDir = Path.GetDirectoryName(Path.GetFullPath(configFile)) + Path.DirectorySeparatorChar;
+            using (CompositionContainer container = ComposeHealthChecks(new HealthCheckModel(new UserConfigFile(dataDir))))
+            {
+                var runs = new Dictionary<string, ITestBuilder>()
+                {
+                    { TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME, ((IHas2Parameters)FindTest(container, TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME)).AddParameters(configFile, dbKey) },
+                    { TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME, ((IHasDatabaseByKeyParameter)FindTest(container, TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME)).AddParameters(dbKey) }
+                };
+                bool allOK = true;
+                foreach (var test in runs)
+                {
+                    ICurrentTestRun run = test.Value.Test.CurrentTestRun;
+                    run.Execute();
+                    Console.WriteLine("{0}: {1} code={2} {3}", test.Key, run.Status, run.Code, run.Message);
+                    Console.Write(run.Trace);
+                    allOK &= run.Status == TestStatus.OK;
+                }
+                return allOK ? 0 : 2;
+            }
+        }
+
+        public static CompositionContainer ComposeHealthChecks(IGenHealthCheckModel model)
+        {
+            CompositionContainer container = new CompositionContainer(new AssemblyCatalog(typeof(TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2).Assembly));
+            container.ComposeExportedValue<IGenHealthCheckModel>(model);
+            return container;
+        }
+
+        /// <summary>
+        /// The exported test whose ExportTestId names it.
+        /// </summary>
+        public static ITestBuilder FindTest(CompositionContainer container, string testName)
+        {
+            return container.GetExports<ITestBuilder, IDictionary<string, object>>()
+                .First(t => (string)t.Metadata["TestName"] == testName).Value;
         }
     }
 }

@@ -55,5 +55,17 @@ namespace Brarozo.Tests
             Assert.Equal(1, Run(out output, "subtype", "unknown.exe"));
             Assert.Contains("usage:", output);
         }
+
+        [Fact]
+        public void HealthCheckCommandRunsBothTests()
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<databases><database key=\"tax32\" server=\"127.0.0.1,1\" database=\"Tax\" user=\"sa\" password=\"pw\" /></databases>");
+            string output;
+            Assert.Equal(2, Run(out output, "healthcheck", config, "other"));
+            File.Delete(config);
+            Assert.Contains("TEST_GEN_CAN_READ_STD_DB_CONFIG2: FAILED code=-2", output);
+            Assert.Contains("TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO: FAILED code=-200", output);
+        }
     }
 }

@@ -218,6 +218,8 @@ namespace Brarozo.GenHealthCheck.SingleTests.Tests
 
 			AddText(UNABLE_TO_ACCESS_CONFIG,"Unable to access the database configuration details.");
 			AddText(UNABLE_TO_READ_CONFIG,	"Unable to read the database configuration details.");
+			AddText(-319,					"Unable to connect to the SQL Server [{0}].");
+			AddText(-300,					"The SQL Server [{0}] could not be reached over the network.");
 		}
 	}
 }
@@ -299,9 +301,6 @@ namespace Brarozo.GenHealthCheck.SingleTests.Tests
 								#region "FAILED CONNECTION"
 								case SqlServerConnectionFailureReason.SQL_CANT_CONNECT:
 								{
-									// Text -319, and -300 below, are looked up in this test's
-									// Texts dictionary, but LoadTextDictionary in this file adds
-									// neither key.
 									whyMessage		= String.Format(InfoClass.Texts[-319], selectedDB.ServerName);
 									whyCode		= -319;
 								}
@@ -366,8 +365,8 @@ namespace Brarozo.GenHealthCheck.SingleTests.Tests
 							helper.TraceMessage(sb.ToString());
 
 							// The full advice text goes only to the trace; the failure status gets
-							// the short reason from the switch under the CONN_FAILED code.
-							helper.SetFinalStatusFailed(TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.CONN_FAILED, whyMessage);
+							// the short reason and its code from the switch.
+							helper.SetFinalStatusFailed(whyCode, whyMessage);
 							#endregion FINISH
 						}
 						#endregion LOGIN
