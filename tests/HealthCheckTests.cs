@@ -9,6 +9,7 @@ using Brarozo.GenHealthCheck;
 using Brarozo.GenHealthCheck.SingleTests;
 using Brarozo.GenHealthCheck.SingleTests.Tests;
 using Brarozo.IfxLite.Sql;
+using Brarozo.Stubs;
 using Xunit;
 
 namespace Brarozo.Tests
@@ -141,6 +142,27 @@ namespace Brarozo.Tests
             Assert.Equal(-300, run.Code);
             Assert.Equal(string.Format("The SQL Server [{0}] could not be reached over the network.", server), run.Message);
             Assert.Contains("[" + folder + Path.DirectorySeparatorChar + "]dbconfig.xml", run.Trace);
+        }
+
+        [Theory]
+        [InlineData("secret", "Tax", TestStatus.OK, 0)]
+        [InlineData("wrong", "Tax", TestStatus.FAILED, -301)]
+        [InlineData("secret", "Other", TestStatus.FAILED, -320)]
+        public void LoginToTheStandInEndsWithTheReasonsCode(string password, string database, TestStatus status, int code)
+        {
+            SqlServerStandIn server = new SqlServerStandIn(0, new System.Collections.Generic.Dictionary<string, string>() { { "taxuser", "secret" } }, new[] { "Tax" });
+            server.Start();
+            try
+            {
+                ReadConfig(WriteConfig("<databases>" + Database("tax32", "127.0.0.1," + server.Port, database, "taxuser", password) + "</databases>"), "tax32");
+                ICurrentTestRun run = Login("tax32");
+                Assert.Equal(status, run.Status);
+                Assert.Equal(code, run.Code);
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
     }
 }
