@@ -21,6 +21,10 @@ namespace Tx4oleLib
 		/// </summary>
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+
+		public virtual extern event _DTXBBAREvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _DTXBBAREvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _DTXBBAREvents_MouseUpEventHandler MouseUp;
 	}
 
 	/// <summary>
@@ -38,6 +42,10 @@ namespace Tx4oleLib
 		/// </summary>
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+
+		public virtual extern event _DTXRULEREvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _DTXRULEREvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _DTXRULEREvents_MouseUpEventHandler MouseUp;
 	}
 
 	/// <summary>
@@ -55,6 +63,10 @@ namespace Tx4oleLib
 		/// </summary>
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+
+		public virtual extern event _DTXSBAREvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _DTXSBAREvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _DTXSBAREvents_MouseUpEventHandler MouseUp;
 	}
 	#endregion
 }

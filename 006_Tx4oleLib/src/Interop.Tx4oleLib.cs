@@ -1,12 +1,22 @@
 namespace Tx4oleLib {
 
 	/// <summary>
+	/// Appearance style constants
 	/// The numbers here are the values the COM component receives. Members can be renamed freely,
 	/// but changing a value changes what is sent.
 	/// </summary>
 	public enum AppearanceStyles {
+		/// <summary>
+		/// Flat-styled controls
+		/// </summary>
 		txFlat = 0,
+		/// <summary>
+		/// 3-D-styled controls
+		/// </summary>
 		tx3D = 1,
+		/// <summary>
+		/// Windows XP-style controls
+		/// </summary>
 		txXP = 2,
 		txColorScheme = 3,
 	}
@@ -16,12 +26,33 @@ namespace Tx4oleLib {
 		txStartWithNewSection = 8,
 	}
 
+	/// <summary>
+	/// Specifies the attribute to set or retrieve in a GetBulletAttribute or SetBulletAttribute method.
+	/// </summary>
 	public enum BulletConstants {
+		/// <summary>
+		/// Bullet character (String).
+		/// </summary>
 		txBulletChar = 0,
+		/// <summary>
+		/// Bullet character format tag (String).
+		/// </summary>
 		txBulletFormatChar = 1,
+		/// <summary>
+		/// List level (Integer).
+		/// </summary>
 		txBulletLevel = 2,
+		/// <summary>
+		/// Horizontal bullet position in twips (Single).
+		/// </summary>
 		txBulletPos = 3,
+		/// <summary>
+		/// Font size of the bullet character.
+		/// </summary>
 		txBulletSize = 4,
+		/// <summary>
+		/// Horizontal distance in twips between the bullet and the paragraph text (Single).
+		/// </summary>
 		txBulletTextPos = 5,
 		txBulletFont = 6,
 	}
@@ -82,14 +113,37 @@ namespace Tx4oleLib {
 	}
 
 	/// <summary>
-	/// Numbers 4 and 10 to 13 are not assigned here.
+	/// Field type
+	/// Numbers 10 to 13 are not assigned here.
 	/// </summary>
 	public enum FieldTypeConstants {
+		/// <summary>
+		/// Standard field
+		/// </summary>
 		txFieldStandard = 0,
+		/// <summary>
+		/// External link field
+		/// </summary>
 		txFieldExternalLink = 1,
+		/// <summary>
+		/// Internal link field
+		/// </summary>
 		txFieldInternalLink = 2,
+		/// <summary>
+		/// Page number field
+		/// </summary>
 		txFieldPageNumber = 3,
+		/// <summary>
+		/// Corresponding Jump target field for an internal link field
+		/// </summary>
+		txFieldLinkTarget = 4,
+		/// <summary>
+		/// Highlight field
+		/// </summary>
 		txFieldHighlight = 5,
+		/// <summary>
+		/// Topic field
+		/// </summary>
 		txFieldTopic = 6,
 		txFieldMSWord = 7,
 		txFieldHighEdit = 8,
@@ -112,27 +166,56 @@ namespace Tx4oleLib {
 	}
 
 	/// <summary>
+	/// Header-Footer-Control
 	/// Each part is a single bit, so several parts can be named in one value with OR. Bits 32 and
 	/// 64 are unused.
 	/// </summary>
 	public enum HeaderFooterConstants {
+		/// <summary>
+		/// Header
+		/// </summary>
 		txHeader = 1,
+		/// <summary>
+		/// First Header
+		/// </summary>
 		txFirstHeader = 2,
+		/// <summary>
+		/// Footer
+		/// </summary>
 		txFooter = 4,
+		/// <summary>
+		/// First Footer
+		/// </summary>
 		txFirstFooter = 8,
+		/// <summary>
+		/// Main Text Area
+		/// </summary>
 		txMainText = 16,
 		txEvenHeader = 128,
 		txEvenFooter = 256,
 	}
 
 	/// <summary>
+	/// Header-Footer-Style
 	/// Styles are separate bits and combine with OR, for example txSolidFrame | txDividingLine is
 	/// 20.
 	/// </summary>
 	public enum HeaderFooterStyleConstants {
+		/// <summary>
+		/// Single clicking changes the selection in Control
+		/// </summary>
 		txMouseClick = 1,
+		/// <summary>
+		/// No Doubleclick
+		/// </summary>
 		txNoDblClk = 2,
+		/// <summary>
+		/// Solid frame
+		/// </summary>
 		txSolidFrame = 4,
+		/// <summary>
+		/// No frame
+		/// </summary>
 		txUnframed = 8,
 		txDividingLine = 16,
 	}
@@ -157,29 +240,70 @@ namespace Tx4oleLib {
 	}
 
 	/// <summary>
+	/// List type
 	/// The list kinds are distinct bits, 1 through 8. None of them is 0.
 	/// </summary>
 	public enum ListTypeConstants {
+		/// <summary>
+		/// No list
+		/// </summary>
 		txListNone = 1,
+		/// <summary>
+		/// Bulleted list
+		/// </summary>
 		txListBulleted = 2,
+		/// <summary>
+		/// Numbered list
+		/// </summary>
 		txListNumbered = 4,
 		txListStructured = 8,
 	}
 
 	/// <summary>
+	/// Load and save attributes
 	/// Numbers 25 to 27 and 48 to 49 are skipped. Any new attribute needs an unused number, and
 	/// existing numbers must stay as they are.
 	/// </summary>
 	public enum LoadSaveAttributeConstants {
+		/// <summary>
+		/// Range in twips from 1 to 32767
+		/// </summary>
 		txDocWidth = 0,
+		/// <summary>
+		/// Range in twips from 1 to 32767
+		/// </summary>
 		txDocHeight = 1,
+		/// <summary>
+		/// Range in twips from 0 to 2000
+		/// </summary>
 		txDocLeftMargin = 2,
+		/// <summary>
+		/// Range in twips from 0 to 2000
+		/// </summary>
 		txDocTopMargin = 3,
+		/// <summary>
+		/// Range in twips from 0 to 2000
+		/// </summary>
 		txDocRightMargin = 4,
+		/// <summary>
+		/// Range in twips from 0 to 2000
+		/// </summary>
 		txDocBottomMargin = 5,
+		/// <summary>
+		/// Range in the document information fields for a HTML document
+		/// </summary>
 		txDocTitle = 6,
+		/// <summary>
+		/// Range in ARGB format
+		/// </summary>
 		txDocBkColor = 7,
+		/// <summary>
+		/// CSS code for a CSS file
+		/// </summary>
 		txCSSFile = 8,
+		/// <summary>
+		/// Sets the save mode for CSS attribute. Default value is 1.
+		/// </summary>
 		txCSSSaveMode = 9,
 		txDocAccessPermissions = 10,
 		txMasterPassword = 11,
@@ -196,18 +320,57 @@ namespace Tx4oleLib {
 		txTimeServerURL = 22,
 		txDocumentLevelJavaScriptActions = 23,
 		txLoadFormFields = 24,
+		/// <summary>
+		/// Range: 0 for filter dependend behavior, 1 for relative paths and 2 for absolute paths
+		/// </summary>
 		txAbsPath = 28,
+		/// <summary>
+		/// Range: string path including drive name
+		/// </summary>
 		txBasePath = 29,
+		/// <summary>
+		/// Range: 1 to 7 or -180 to -15
+		/// </summary>
 		txBaseFontSize = 30,
+		/// <summary>
+		/// Range: string identifier for a font name
+		/// </summary>
 		txPropFontName = 31,
+		/// <summary>
+		/// Range: string identifier for a font name
+		/// </summary>
 		txMonoFontName = 32,
+		/// <summary>
+		/// Range: ARGB color values with alpha = 0
+		/// </summary>
 		txTextColor = 33,
+		/// <summary>
+		/// Range: 0 for ignore, 1 to overwrite
+		/// </summary>
 		txOverwriteTextColor = 34,
+		/// <summary>
+		/// Range: ARGB color values with alpha = 0
+		/// </summary>
 		txTextBkColor = 35,
+		/// <summary>
+		/// Range: 0 for ignore, 1 to overwrite
+		/// </summary>
 		txOverwriteTextBkColor = 36,
+		/// <summary>
+		/// Range: 1 to load images
+		/// </summary>
 		txLoadImages = 37,
+		/// <summary>
+		/// Range: 0 to ignore links
+		/// </summary>
 		txEnableLinks = 38,
+		/// <summary>
+		/// Range: 0 to ignore highlights
+		/// </summary>
 		txEnableHighlights = 39,
+		/// <summary>
+		/// Range: 0 to ignore topics
+		/// </summary>
 		txEnableTopics = 40,
 		txAuthor = 41,
 		txCreationDate = 42,
@@ -216,21 +379,63 @@ namespace Tx4oleLib {
 		txDocSubject = 45,
 		txCreatorApplication = 46,
 		txLoadDocumentParts = 47,
+		/// <summary>
+		/// Range: ARGB color values with alpha = 0
+		/// </summary>
 		txLinkColor = 50,
+		/// <summary>
+		/// 0 for ignore, 1 to overwrite
+		/// </summary>
 		txOverwriteLinkColor = 51,
+		/// <summary>
+		/// 0 for ignore, 1 to overwrite
+		/// </summary>
 		txUnderlineLinks = 52,
 	}
 
+	/// <summary>
+	/// NumberingConstants
+	/// </summary>
 	public enum NumberingConstants {
+		/// <summary>
+		/// Continue
+		/// </summary>
 		txNumberingContinue = 0,
+		/// <summary>
+		/// Nummerierungsstil
+		/// </summary>
 		txNumberingFormat = 1,
+		/// <summary>
+		/// Numbering format character
+		/// </summary>
 		txNumberingFormatChar = 2,
+		/// <summary>
+		/// List Level
+		/// </summary>
 		txNumberingLevel = 3,
+		/// <summary>
+		/// Horizontal numbering position in twips
+		/// </summary>
 		txNumberingPos = 4,
+		/// <summary>
+		/// Post character
+		/// </summary>
 		txNumberingPostChar = 5,
+		/// <summary>
+		/// Pre character
+		/// </summary>
 		txNumberingPreChar = 6,
+		/// <summary>
+		/// Restart
+		/// </summary>
 		txNumberingReStart = 7,
+		/// <summary>
+		/// Start value
+		/// </summary>
 		txNumberingStart = 8,
+		/// <summary>
+		/// Horizontal distance between the numbering and the paragraph text in twips
+		/// </summary>
 		txNumberingTextPos = 9,
 		txNumberingPostText = 10,
 		txNumberingPreText = 11,

@@ -5,6 +5,9 @@ namespace Tx4oleLib
 {
     internal sealed partial class _DTX4OLEEvents_EventProvider : IDisposable
     {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
 
         /// <summary>
         /// Looks up the control's connection point for the event interface identified by the GUID
@@ -6000,13 +6003,47 @@ namespace Tx4oleLib
         }
 
         /// <summary>
-        /// Runs the teardown in Finalize directly, then tells the garbage collector not to run the
+        /// Runs the finalizer's teardown directly, then tells the garbage collector not to run the
         /// finalizer later, so the teardown happens once for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseSinks();
             System.GC.SuppressFinalize(this);
+        }
+
+        ~_DTX4OLEEvents_EventProvider()
+        {
+            this.ReleaseSinks();
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. A failure is
+        /// swallowed, as the finalizer must not throw.
+        /// </summary>
+        private void ReleaseSinks()
+        {
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DTX4OLEEvents_SinkHelper oSink in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }

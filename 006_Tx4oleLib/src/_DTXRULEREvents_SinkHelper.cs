@@ -7,8 +7,13 @@ namespace Tx4oleLib
     using System.Security.Permissions;
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed partial class _DTXRULEREvents_SinkHelper
+    public sealed partial class _DTXRULEREvents_SinkHelper : _DTXRULEREvents
     {
+        public int m_dwCookie;
+        public _DTXRULEREvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DTXRULEREvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public _DTXRULEREvents_MouseUpEventHandler m_MouseUpDelegate;
+
         /// <summary>
         /// Called by the control through the connection point. Button, Shift and the x/y position
         /// are passed on unchanged. A helper has only one delegate set, so the other two events are

@@ -7,8 +7,13 @@ namespace Tx4oleLib
     using System.Security.Permissions;
 
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
-    public sealed partial class _DTXSBAREvents_SinkHelper
+    public sealed partial class _DTXSBAREvents_SinkHelper : _DTXSBAREvents
     {
+        public int m_dwCookie;
+        public _DTXSBAREvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DTXSBAREvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public _DTXSBAREvents_MouseUpEventHandler m_MouseUpDelegate;
+
         /// <summary>
         /// Entry point the control calls for status bar events. The arguments are forwarded
         /// unchanged, and the call does nothing when this helper was registered for another event.
