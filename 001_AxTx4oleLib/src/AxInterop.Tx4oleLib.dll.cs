@@ -2,6 +2,62 @@ namespace AxTx4oleLib
 {
     public partial class AxTXTextControl : System.Windows.Forms.AxHost
     {
+        public event _DTX4OLEEvents_TableOfContentsLeftEventHandler TableOfContentsLeft;
+
+        public event System.EventHandler Change;
+
+        public event System.EventHandler DblClick;
+
+        public event System.EventHandler HScroll;
+
+        public event System.EventHandler VScroll;
+
+        public event System.EventHandler PosChange;
+
+        public event System.EventHandler MoveEvent;
+
+        public event System.EventHandler SizeEvent;
+
+        public event _DTX4OLEEvents_KeyDownEventHandler KeyDownEvent;
+
+        public event _DTX4OLEEvents_KeyPressEventHandler KeyPressEvent;
+
+        public event _DTX4OLEEvents_KeyUpEventHandler KeyUpEvent;
+
+        public event _DTX4OLEEvents_MouseDownEventHandler MouseDownEvent;
+
+        public event _DTX4OLEEvents_MouseMoveEventHandler MouseMoveEvent;
+
+        public event _DTX4OLEEvents_MouseUpEventHandler MouseUpEvent;
+
+        public event _DTX4OLEEvents_FieldChangedEventHandler FieldChanged;
+
+        public event _DTX4OLEEvents_FieldClickedEventHandler FieldClicked;
+
+        public event _DTX4OLEEvents_FieldCreatedEventHandler FieldCreated;
+
+        public event _DTX4OLEEvents_FieldDblClickedEventHandler FieldDblClicked;
+
+        public event _DTX4OLEEvents_FieldDeletedEventHandler FieldDeleted;
+
+        public event _DTX4OLEEvents_FieldSetCursorEventHandler FieldSetCursor;
+
+        public event _DTX4OLEEvents_ObjectClickedEventHandler ObjectClicked;
+
+        public event _DTX4OLEEvents_ObjectMovedEventHandler ObjectMoved;
+
+        public event _DTX4OLEEvents_ObjectSizedEventHandler ObjectSized;
+
+        public event System.EventHandler ClickEvent;
+
+        public event _DTX4OLEEvents_ObjectDblClickedEventHandler ObjectDblClicked;
+
+        public event _DTX4OLEEvents_ErrorEventHandler Error;
+
+        public event _DTX4OLEEvents_ObjectDeletedEventHandler ObjectDeleted;
+
+        public event _DTX4OLEEvents_ObjectCreatedEventHandler ObjectCreated;
+
         /// <summary>
         /// Field-like events: each backing delegate is null until a handler subscribes, so any code
         /// raising one must check for null first.

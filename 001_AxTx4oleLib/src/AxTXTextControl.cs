@@ -34,179 +34,71 @@ namespace AxTx4oleLib {
         /// Backing delegates for the public events. Each stays null until a handler is added, so
         /// code that raises one has to check for null first.
         /// </summary>
-        private _DTX4OLEEvents_TableOfContentsEnteredEventHandler TableOfContentsEnteredEvent;
+        private _DTX4OLEEvents_TableOfContentsEnteredEventHandler a;
 
-        private _DTX4OLEEvents_TableOfContentsLeftEventHandler TableOfContentsLeftEvent;
+        private System.EventHandler ag;
 
-        private System.EventHandler AfterSaveEvent;
+        private _DTX4OLEEvents_ObjectSetZoomEventHandler ah;
 
-        private System.EventHandler BeforeSaveEvent;
+        private _DTX4OLEEvents_ObjectGetZoomEventHandler ai;
 
-        private System.EventHandler AfterLoadEvent;
+        private _DTX4OLEEvents_ObjectPrintEventHandler aj;
 
-        private System.EventHandler AfterPrintEvent;
+        private _DTX4OLEEvents_ObjectGetDataEventHandler ak;
 
-        private System.EventHandler PrinterStatusUpdateEvent;
+        private _DTX4OLEEvents_ObjectSetDataEventHandler al;
 
-        private System.EventHandler AfterRTFLoadToSelectionEvent;
+        private _DTX4OLEEvents_ObjectGethWndEventHandler am;
 
-        private System.EventHandler BeforeRTFLoadFromSelectionEvent;
+        private _DTX4OLEEvents_ObjectScrollOutEventHandler an;
 
-        private _DTX4OLEEvents_KeyDownEventHandler KeyDownEvent;
+        private System.EventHandler ao;
 
-        private _DTX4OLEEvents_KeyPressEventHandler KeyPressEvent;
+        private _DTX4OLEEvents_FieldEnteredEventHandler ap;
 
-        private _DTX4OLEEvents_KeyUpEventHandler KeyUpEvent;
+        private _DTX4OLEEvents_FieldLeftEventHandler aq;
 
-        private _DTX4OLEEvents_MouseDownEventHandler MouseDownEvent;
+        private System.EventHandler ar;
 
-        private _DTX4OLEEvents_MouseMoveEventHandler MouseMoveEvent;
+        private System.EventHandler at;
 
-        private _DTX4OLEEvents_MouseUpEventHandler MouseUpEvent;
+        private System.EventHandler au;
 
-        private _DTX4OLEEvents_FieldChangedEventHandler FieldChangedEvent;
+        private System.EventHandler av;
 
-        private _DTX4OLEEvents_FieldClickedEventHandler FieldClickedEvent;
+        private System.EventHandler aw;
 
-        private _DTX4OLEEvents_FieldCreatedEventHandler FieldCreatedEvent;
+        private System.EventHandler ax;
 
-        private _DTX4OLEEvents_FieldDblClickedEventHandler FieldDblClickedEvent;
+        private System.EventHandler ay;
 
-        private _DTX4OLEEvents_FieldDeletedEventHandler FieldDeletedEvent;
+        private System.EventHandler az;
 
-        private _DTX4OLEEvents_FieldSetCursorEventHandler FieldSetCursorEvent;
+        private System.EventHandler ba;
 
-        private _DTX4OLEEvents_ObjectClickedEventHandler ObjectClickedEvent;
+        private System.EventHandler bb;
 
-        private _DTX4OLEEvents_ObjectMovedEventHandler ObjectMovedEvent;
+        private System.EventHandler bc;
 
-        private _DTX4OLEEvents_ObjectSizedEventHandler ObjectSizedEvent;
+        private System.EventHandler bd;
 
-        private System.EventHandler SelChangedEvent;
+        private System.EventHandler be;
 
-        private _DTX4OLEEvents_ObjectDblClickedEventHandler ObjectDblClickedEvent;
+        private System.EventHandler bf;
 
-        private _DTX4OLEEvents_ErrorEventHandler ErrorEvent;
+        private _DTX4OLEEvents_ViewClickedEventHandler bg;
 
-        private _DTX4OLEEvents_ObjectDeletedEventHandler ObjectDeletedEvent;
+        private _DTX4OLEEvents_ViewWordDblClickedEventHandler bh;
 
-        private _DTX4OLEEvents_ObjectCreatedEventHandler ObjectCreatedEvent;
+        private _DTX4OLEEvents_TableCreatedEventHandler bi;
 
-        private System.EventHandler ExitEditModeEvent;
+        private _DTX4OLEEvents_TableDeletedEventHandler bj;
 
-        private _DTX4OLEEvents_ObjectSetZoomEventHandler ObjectSetZoomEvent;
+        private _DTX4OLEEvents_HeaderFooterActivatedEventHandler bk;
 
-        private _DTX4OLEEvents_ObjectGetZoomEventHandler ObjectGetZoomEvent;
+        private _DTX4OLEEvents_TableOfContentsCreatedEventHandler cm;
 
-        private _DTX4OLEEvents_ObjectPrintEventHandler ObjectPrintEvent;
-
-        private _DTX4OLEEvents_ObjectGetDataEventHandler ObjectGetDataEvent;
-
-        private _DTX4OLEEvents_ObjectSetDataEventHandler ObjectSetDataEvent;
-
-        private _DTX4OLEEvents_ObjectGethWndEventHandler ObjectGethWndEvent;
-
-        private _DTX4OLEEvents_ObjectScrollOutEventHandler ObjectScrollOutEvent;
-
-        private System.EventHandler EvaluateFormFieldsEvent;
-
-        private _DTX4OLEEvents_FieldEnteredEventHandler FieldEnteredEvent;
-
-        private _DTX4OLEEvents_FieldLeftEventHandler FieldLeftEvent;
-
-        private System.EventHandler ChangeEvent;
-
-        private System.EventHandler ClickEventEvent;
-
-        private System.EventHandler DblClickEventEvent;
-
-        private System.EventHandler PosChangeEvent;
-
-        private System.EventHandler HScrollEvent;
-
-        private System.EventHandler VScrollEvent;
-
-        private System.EventHandler MouseUpPostEvent;
-
-        private System.EventHandler MouseDownPostEvent;
-
-        private System.EventHandler DocumentScrolledEvent;
-
-        private System.EventHandler BeforeRTFLoadEvent;
-
-        private System.EventHandler AfterRTFLoadEvent;
-
-        private System.EventHandler BeforeRTFSaveEvent;
-
-        private System.EventHandler AfterRTFSaveEvent;
-
-        private System.EventHandler ZoomEvent;
-
-        private _DTX4OLEEvents_ViewClickedEventHandler ViewClickedEvent;
-
-        private _DTX4OLEEvents_ViewWordDblClickedEventHandler ViewWordDblClickedEvent;
-
-        private _DTX4OLEEvents_TableCreatedEventHandler TableCreatedEvent;
-
-        private _DTX4OLEEvents_TableDeletedEventHandler TableDeletedEvent;
-
-        private _DTX4OLEEvents_HeaderFooterActivatedEventHandler HeaderFooterActivatedEvent;
-
-        private _DTX4OLEEvents_HeaderFooterDeactivatedEventHandler HeaderFooterDeactivatedEvent;
-
-        private _DTX4OLEEvents_FieldLinkClickedEventHandler FieldLinkClickedEvent;
-
-        private System.EventHandler BeforeLoadMergeDataEvent;
-
-        private System.EventHandler AfterLoadMergeDataEvent;
-
-        private System.EventHandler BeforeSaveMergeDataEvent;
-
-        private _DTX4OLEEvents_XMLNotWellFormedEventHandler XMLNotWellFormedEvent;
-
-        private _DTX4OLEEvents_XMLInvalidEventHandler XMLInvalidEvent;
-
-        private _DTX4OLEEvents_ObjectRightClickedEventHandler ObjectRightClickedEvent;
-
-        private _DTX4OLEEvents_TextFrameActivatedEventHandler TextFrameActivatedEvent;
-
-        private _DTX4OLEEvents_TextFrameDeactivatedEventHandler TextFrameDeactivatedEvent;
-
-        private System.EventHandler BeforeLoadHTMLEvent;
-
-        private System.EventHandler AfterLoadHTMLEvent;
-
-        private _DTX4OLEEvents_SpellCheckTextEventHandler SpellCheckTextEvent;
-
-        private _DTX4OLEEvents_ContextMenuOpeningEventHandler ContextMenuOpeningEvent;
-
-        private _DTX4OLEEvents_EditableRegionEnteredEventHandler EditableRegionEnteredEvent;
-
-        private _DTX4OLEEvents_EditableRegionLeftEventHandler EditableRegionLeftEvent;
-
-        private _DTX4OLEEvents_TrackedChangeCreatedEventHandler TrackedChangeCreatedEvent;
-
-        private _DTX4OLEEvents_TrackedChangeDeletedEventHandler TrackedChangeDeletedEvent;
-
-        private _DTX4OLEEvents_TrackedChangeChangedEventHandler TrackedChangeChangedEvent;
-
-        private _DTX4OLEEvents_CannotTrackChangeEventHandler CannotTrackChangeEvent;
-
-        private _DTX4OLEEvents_FormCheckStateChangedEventHandler FormCheckStateChangedEvent;
-
-        private _DTX4OLEEvents_FormSelectedItemChangedEventHandler FormSelectedItemChangedEvent;
-
-        private _DTX4OLEEvents_FormDateChangedEventHandler FormDateChangedEvent;
-
-        private _DTX4OLEEvents_FormFieldTextChangedEventHandler FormFieldTextChangedEvent;
-
-        private _DTX4OLEEvents_TargetCreatedEventHandler TargetCreatedEvent;
-
-        private _DTX4OLEEvents_TargetDeletedEventHandler TargetDeletedEvent;
-
-        private _DTX4OLEEvents_TableOfContentsCreatedEventHandler TableOfContentsCreatedEvent;
-
-        private _DTX4OLEEvents_TableOfContentsDeletedEventHandler TableOfContentsDeletedEvent;
+        private _DTX4OLEEvents_TableOfContentsDeletedEventHandler cn;
         /// <summary>
         /// This GUID string must match the ClsidAttribute on the class, because AxHost creates the
         /// ActiveX instance from this string.
@@ -250,7 +142,7 @@ namespace AxTx4oleLib {
 
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(AxHost.ColorTypeConverter))]
+        [TypeConverter(typeof(ColorConverter))]
         [DispId(-501)]
         [ComAliasName("System.UInt32")]
         public override Color BackColor {
@@ -276,7 +168,7 @@ namespace AxTx4oleLib {
 
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(AxHost.ColorTypeConverter))]
+        [TypeConverter(typeof(ColorConverter))]
         [DispId(-513)]
         [ComAliasName("System.UInt32")]
         public override Color ForeColor {

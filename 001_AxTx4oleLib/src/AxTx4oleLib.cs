@@ -208,17 +208,17 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnTableOfContentsEntered(object sender, _DTX4OLEEvents_TableOfContentsEnteredEvent e)
         {
-            if ((this.OnTableOfContentsEntered != null))
+            if ((this.a != null))
             {
-                this.OnTableOfContentsEntered(sender, e);
+                this.a(sender, e);
             }
         }
 
         internal void RaiseOnTableOfContentsLeft(object sender, _DTX4OLEEvents_TableOfContentsLeftEvent e)
         {
-            if ((this.OnTableOfContentsLeft != null))
+            if ((this.TableOfContentsLeft != null))
             {
-                this.OnTableOfContentsLeft(sender, e);
+                this.TableOfContentsLeft(sender, e);
             }
         }
 
@@ -227,193 +227,193 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnChange(object sender, System.EventArgs e)
         {
-            if ((this.OnChange != null))
+            if ((this.Change != null))
             {
-                this.OnChange(sender, e);
+                this.Change(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.OnDblClick != null))
+            if ((this.DblClick != null))
             {
-                this.OnDblClick(sender, e);
+                this.DblClick(sender, e);
             }
         }
 
         internal void RaiseOnHScroll(object sender, System.EventArgs e)
         {
-            if ((this.OnHScroll != null))
+            if ((this.HScroll != null))
             {
-                this.OnHScroll(sender, e);
+                this.HScroll(sender, e);
             }
         }
 
         internal void RaiseOnVScroll(object sender, System.EventArgs e)
         {
-            if ((this.OnVScroll != null))
+            if ((this.VScroll != null))
             {
-                this.OnVScroll(sender, e);
+                this.VScroll(sender, e);
             }
         }
 
         internal void RaiseOnPosChange(object sender, System.EventArgs e)
         {
-            if ((this.OnPosChange != null))
+            if ((this.PosChange != null))
             {
-                this.OnPosChange(sender, e);
+                this.PosChange(sender, e);
             }
         }
 
         internal void RaiseOnMoveEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnMoveEvent != null))
+            if ((this.MoveEvent != null))
             {
-                this.OnMoveEvent(sender, e);
+                this.MoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnSizeEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnSizeEvent != null))
+            if ((this.SizeEvent != null))
             {
-                this.OnSizeEvent(sender, e);
+                this.SizeEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DTX4OLEEvents_KeyDownEvent e)
         {
-            if ((this.OnKeyDownEvent != null))
+            if ((this.KeyDownEvent != null))
             {
-                this.OnKeyDownEvent(sender, e);
+                this.KeyDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender, _DTX4OLEEvents_KeyPressEvent e)
         {
-            if ((this.OnKeyPressEvent != null))
+            if ((this.KeyPressEvent != null))
             {
-                this.OnKeyPressEvent(sender, e);
+                this.KeyPressEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DTX4OLEEvents_KeyUpEvent e)
         {
-            if ((this.OnKeyUpEvent != null))
+            if ((this.KeyUpEvent != null))
             {
-                this.OnKeyUpEvent(sender, e);
+                this.KeyUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DTX4OLEEvents_MouseDownEvent e)
         {
-            if ((this.OnMouseDownEvent != null))
+            if ((this.MouseDownEvent != null))
             {
-                this.OnMouseDownEvent(sender, e);
+                this.MouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DTX4OLEEvents_MouseMoveEvent e)
         {
-            if ((this.OnMouseMoveEvent != null))
+            if ((this.MouseMoveEvent != null))
             {
-                this.OnMouseMoveEvent(sender, e);
+                this.MouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DTX4OLEEvents_MouseUpEvent e)
         {
-            if ((this.OnMouseUpEvent != null))
+            if ((this.MouseUpEvent != null))
             {
-                this.OnMouseUpEvent(sender, e);
+                this.MouseUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnFieldChanged(object sender, _DTX4OLEEvents_FieldChangedEvent e)
         {
-            if ((this.OnFieldChanged != null))
+            if ((this.FieldChanged != null))
             {
-                this.OnFieldChanged(sender, e);
+                this.FieldChanged(sender, e);
             }
         }
 
         internal void RaiseOnFieldClicked(object sender, _DTX4OLEEvents_FieldClickedEvent e)
         {
-            if ((this.OnFieldClicked != null))
+            if ((this.FieldClicked != null))
             {
-                this.OnFieldClicked(sender, e);
+                this.FieldClicked(sender, e);
             }
         }
 
         internal void RaiseOnFieldCreated(object sender, _DTX4OLEEvents_FieldCreatedEvent e)
         {
-            if ((this.OnFieldCreated != null))
+            if ((this.FieldCreated != null))
             {
-                this.OnFieldCreated(sender, e);
+                this.FieldCreated(sender, e);
             }
         }
 
         internal void RaiseOnFieldDblClicked(object sender, _DTX4OLEEvents_FieldDblClickedEvent e)
         {
-            if ((this.OnFieldDblClicked != null))
+            if ((this.FieldDblClicked != null))
             {
-                this.OnFieldDblClicked(sender, e);
+                this.FieldDblClicked(sender, e);
             }
         }
 
         internal void RaiseOnFieldDeleted(object sender, _DTX4OLEEvents_FieldDeletedEvent e)
         {
-            if ((this.OnFieldDeleted != null))
+            if ((this.FieldDeleted != null))
             {
-                this.OnFieldDeleted(sender, e);
+                this.FieldDeleted(sender, e);
             }
         }
 
         internal void RaiseOnFieldSetCursor(object sender, _DTX4OLEEvents_FieldSetCursorEvent e)
         {
-            if ((this.OnFieldSetCursor != null))
+            if ((this.FieldSetCursor != null))
             {
-                this.OnFieldSetCursor(sender, e);
+                this.FieldSetCursor(sender, e);
             }
         }
 
         internal void RaiseOnObjectClicked(object sender, _DTX4OLEEvents_ObjectClickedEvent e)
         {
-            if ((this.OnObjectClicked != null))
+            if ((this.ObjectClicked != null))
             {
-                this.OnObjectClicked(sender, e);
+                this.ObjectClicked(sender, e);
             }
         }
 
         internal void RaiseOnObjectMoved(object sender, _DTX4OLEEvents_ObjectMovedEvent e)
         {
-            if ((this.OnObjectMoved != null))
+            if ((this.ObjectMoved != null))
             {
-                this.OnObjectMoved(sender, e);
+                this.ObjectMoved(sender, e);
             }
         }
 
         internal void RaiseOnObjectSized(object sender, _DTX4OLEEvents_ObjectSizedEvent e)
         {
-            if ((this.OnObjectSized != null))
+            if ((this.ObjectSized != null))
             {
-                this.OnObjectSized(sender, e);
+                this.ObjectSized(sender, e);
             }
         }
 
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnClickEvent != null))
+            if ((this.ClickEvent != null))
             {
-                this.OnClickEvent(sender, e);
+                this.ClickEvent(sender, e);
             }
         }
 
         internal void RaiseOnObjectDblClicked(object sender, _DTX4OLEEvents_ObjectDblClickedEvent e)
         {
-            if ((this.OnObjectDblClicked != null))
+            if ((this.ObjectDblClicked != null))
             {
-                this.OnObjectDblClicked(sender, e);
+                this.ObjectDblClicked(sender, e);
             }
         }
 
@@ -423,33 +423,33 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnError(object sender, _DTX4OLEEvents_ErrorEvent e)
         {
-            if ((this.OnError != null))
+            if ((this.Error != null))
             {
-                this.OnError(sender, e);
+                this.Error(sender, e);
             }
         }
 
         internal void RaiseOnObjectDeleted(object sender, _DTX4OLEEvents_ObjectDeletedEvent e)
         {
-            if ((this.OnObjectDeleted != null))
+            if ((this.ObjectDeleted != null))
             {
-                this.OnObjectDeleted(sender, e);
+                this.ObjectDeleted(sender, e);
             }
         }
 
         internal void RaiseOnObjectCreated(object sender, _DTX4OLEEvents_ObjectCreatedEvent e)
         {
-            if ((this.OnObjectCreated != null))
+            if ((this.ObjectCreated != null))
             {
-                this.OnObjectCreated(sender, e);
+                this.ObjectCreated(sender, e);
             }
         }
 
         internal void RaiseOnConnectTools(object sender, System.EventArgs e)
         {
-            if ((this.OnConnectTools != null))
+            if ((this.ag != null))
             {
-                this.OnConnectTools(sender, e);
+                this.ag(sender, e);
             }
         }
 
@@ -459,17 +459,17 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnObjectSetZoom(object sender, _DTX4OLEEvents_ObjectSetZoomEvent e)
         {
-            if ((this.OnObjectSetZoom != null))
+            if ((this.ah != null))
             {
-                this.OnObjectSetZoom(sender, e);
+                this.ah(sender, e);
             }
         }
 
         internal void RaiseOnObjectGetZoom(object sender, _DTX4OLEEvents_ObjectGetZoomEvent e)
         {
-            if ((this.OnObjectGetZoom != null))
+            if ((this.ai != null))
             {
-                this.OnObjectGetZoom(sender, e);
+                this.ai(sender, e);
             }
         }
 
@@ -478,441 +478,441 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnObjectPrint(object sender, _DTX4OLEEvents_ObjectPrintEvent e)
         {
-            if ((this.OnObjectPrint != null))
+            if ((this.aj != null))
             {
-                this.OnObjectPrint(sender, e);
+                this.aj(sender, e);
             }
         }
 
         internal void RaiseOnObjectGetData(object sender, _DTX4OLEEvents_ObjectGetDataEvent e)
         {
-            if ((this.OnObjectGetData != null))
+            if ((this.ak != null))
             {
-                this.OnObjectGetData(sender, e);
+                this.ak(sender, e);
             }
         }
 
         internal void RaiseOnObjectSetData(object sender, _DTX4OLEEvents_ObjectSetDataEvent e)
         {
-            if ((this.OnObjectSetData != null))
+            if ((this.al != null))
             {
-                this.OnObjectSetData(sender, e);
+                this.al(sender, e);
             }
         }
 
         internal void RaiseOnObjectGethWnd(object sender, _DTX4OLEEvents_ObjectGethWndEvent e)
         {
-            if ((this.OnObjectGethWnd != null))
+            if ((this.am != null))
             {
-                this.OnObjectGethWnd(sender, e);
+                this.am(sender, e);
             }
         }
 
         internal void RaiseOnObjectScrollOut(object sender, _DTX4OLEEvents_ObjectScrollOutEvent e)
         {
-            if ((this.OnObjectScrollOut != null))
+            if ((this.an != null))
             {
-                this.OnObjectScrollOut(sender, e);
+                this.an(sender, e);
             }
         }
 
         internal void RaiseOnAutoLink(object sender, System.EventArgs e)
         {
-            if ((this.OnAutoLink != null))
+            if ((this.ao != null))
             {
-                this.OnAutoLink(sender, e);
+                this.ao(sender, e);
             }
         }
 
         internal void RaiseOnFieldEntered(object sender, _DTX4OLEEvents_FieldEnteredEvent e)
         {
-            if ((this.OnFieldEntered != null))
+            if ((this.ap != null))
             {
-                this.OnFieldEntered(sender, e);
+                this.ap(sender, e);
             }
         }
 
         internal void RaiseOnFieldLeft(object sender, _DTX4OLEEvents_FieldLeftEvent e)
         {
-            if ((this.OnFieldLeft != null))
+            if ((this.aq != null))
             {
-                this.OnFieldLeft(sender, e);
+                this.aq(sender, e);
             }
         }
 
         internal void RaiseOnHExpand(object sender, System.EventArgs e)
         {
-            if ((this.OnHExpand != null))
+            if ((this.ar != null))
             {
-                this.OnHExpand(sender, e);
+                this.ar(sender, e);
             }
         }
 
         internal void RaiseOnVExpand(object sender, System.EventArgs e)
         {
-            if ((this.OnVExpand != null))
+            if ((this.at != null))
             {
-                this.OnVExpand(sender, e);
+                this.at(sender, e);
             }
         }
 
         internal void RaiseOnZoomed(object sender, System.EventArgs e)
         {
-            if ((this.OnZoomed != null))
+            if ((this.au != null))
             {
-                this.OnZoomed(sender, e);
+                this.au(sender, e);
             }
         }
 
         internal void RaiseOnCharFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.OnCharFormatChange != null))
+            if ((this.av != null))
             {
-                this.OnCharFormatChange(sender, e);
+                this.av(sender, e);
             }
         }
 
         internal void RaiseOnPageFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.OnPageFormatChange != null))
+            if ((this.aw != null))
             {
-                this.OnPageFormatChange(sender, e);
+                this.aw(sender, e);
             }
         }
 
         internal void RaiseOnParagraphChange(object sender, System.EventArgs e)
         {
-            if ((this.OnParagraphChange != null))
+            if ((this.ax != null))
             {
-                this.OnParagraphChange(sender, e);
+                this.ax(sender, e);
             }
         }
 
         internal void RaiseOnParagraphFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.OnParagraphFormatChange != null))
+            if ((this.ay != null))
             {
-                this.OnParagraphFormatChange(sender, e);
+                this.ay(sender, e);
             }
         }
 
         internal void RaiseOnCaretOut(object sender, System.EventArgs e)
         {
-            if ((this.OnCaretOut != null))
+            if ((this.az != null))
             {
-                this.OnCaretOut(sender, e);
+                this.az(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutLeft(object sender, System.EventArgs e)
         {
-            if ((this.OnCaretOutLeft != null))
+            if ((this.ba != null))
             {
-                this.OnCaretOutLeft(sender, e);
+                this.ba(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutTop(object sender, System.EventArgs e)
         {
-            if ((this.OnCaretOutTop != null))
+            if ((this.bb != null))
             {
-                this.OnCaretOutTop(sender, e);
+                this.bb(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutRight(object sender, System.EventArgs e)
         {
-            if ((this.OnCaretOutRight != null))
+            if ((this.bc != null))
             {
-                this.OnCaretOutRight(sender, e);
+                this.bc(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutBottom(object sender, System.EventArgs e)
         {
-            if ((this.OnCaretOutBottom != null))
+            if ((this.bd != null))
             {
-                this.OnCaretOutBottom(sender, e);
+                this.bd(sender, e);
             }
         }
 
         internal void RaiseOnAutoScroll(object sender, System.EventArgs e)
         {
-            if ((this.OnAutoScroll != null))
+            if ((this.be != null))
             {
-                this.OnAutoScroll(sender, e);
+                this.be(sender, e);
             }
         }
 
         internal void RaiseOnKeyStateChange(object sender, System.EventArgs e)
         {
-            if ((this.OnKeyStateChange != null))
+            if ((this.bf != null))
             {
-                this.OnKeyStateChange(sender, e);
+                this.bf(sender, e);
             }
         }
 
         internal void RaiseOnViewClicked(object sender, _DTX4OLEEvents_ViewClickedEvent e)
         {
-            if ((this.OnViewClicked != null))
+            if ((this.bg != null))
             {
-                this.OnViewClicked(sender, e);
+                this.bg(sender, e);
             }
         }
 
         internal void RaiseOnViewWordDblClicked(object sender, _DTX4OLEEvents_ViewWordDblClickedEvent e)
         {
-            if ((this.OnViewWordDblClicked != null))
+            if ((this.bh != null))
             {
-                this.OnViewWordDblClicked(sender, e);
+                this.bh(sender, e);
             }
         }
 
         internal void RaiseOnTableCreated(object sender, _DTX4OLEEvents_TableCreatedEvent e)
         {
-            if ((this.OnTableCreated != null))
+            if ((this.bi != null))
             {
-                this.OnTableCreated(sender, e);
+                this.bi(sender, e);
             }
         }
 
         internal void RaiseOnTableDeleted(object sender, _DTX4OLEEvents_TableDeletedEvent e)
         {
-            if ((this.OnTableDeleted != null))
+            if ((this.bj != null))
             {
-                this.OnTableDeleted(sender, e);
+                this.bj(sender, e);
             }
         }
 
         internal void RaiseOnHeaderFooterActivated(object sender, _DTX4OLEEvents_HeaderFooterActivatedEvent e)
         {
-            if ((this.OnHeaderFooterActivated != null))
+            if ((this.bk != null))
             {
-                this.OnHeaderFooterActivated(sender, e);
+                this.bk(sender, e);
             }
         }
 
         internal void RaiseOnHeaderFooterDeactivated(object sender, _DTX4OLEEvents_HeaderFooterDeactivatedEvent e)
         {
-            if ((this.OnHeaderFooterDeactivated != null))
+            if ((this.HeaderFooterDeactivated != null))
             {
-                this.OnHeaderFooterDeactivated(sender, e);
+                this.HeaderFooterDeactivated(sender, e);
             }
         }
 
         internal void RaiseOnFieldLinkClicked(object sender, _DTX4OLEEvents_FieldLinkClickedEvent e)
         {
-            if ((this.OnFieldLinkClicked != null))
+            if ((this.FieldLinkClicked != null))
             {
-                this.OnFieldLinkClicked(sender, e);
+                this.FieldLinkClicked(sender, e);
             }
         }
 
         internal void RaiseOnStyleListChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnStyleListChanged != null))
+            if ((this.StyleListChanged != null))
             {
-                this.OnStyleListChanged(sender, e);
+                this.StyleListChanged(sender, e);
             }
         }
 
         internal void RaiseOnStyleChangedEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnStyleChangedEvent != null))
+            if ((this.StyleChangedEvent != null))
             {
-                this.OnStyleChangedEvent(sender, e);
+                this.StyleChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnTableFormatChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnTableFormatChanged != null))
+            if ((this.TableFormatChanged != null))
             {
-                this.OnTableFormatChanged(sender, e);
+                this.TableFormatChanged(sender, e);
             }
         }
 
         internal void RaiseOnXMLNotWellFormed(object sender, _DTX4OLEEvents_XMLNotWellFormedEvent e)
         {
-            if ((this.OnXMLNotWellFormed != null))
+            if ((this.XMLNotWellFormed != null))
             {
-                this.OnXMLNotWellFormed(sender, e);
+                this.XMLNotWellFormed(sender, e);
             }
         }
 
         internal void RaiseOnXMLInvalid(object sender, _DTX4OLEEvents_XMLInvalidEvent e)
         {
-            if ((this.OnXMLInvalid != null))
+            if ((this.XMLInvalid != null))
             {
-                this.OnXMLInvalid(sender, e);
+                this.XMLInvalid(sender, e);
             }
         }
 
         internal void RaiseOnObjectRightClicked(object sender, _DTX4OLEEvents_ObjectRightClickedEvent e)
         {
-            if ((this.OnObjectRightClicked != null))
+            if ((this.ObjectRightClicked != null))
             {
-                this.OnObjectRightClicked(sender, e);
+                this.ObjectRightClicked(sender, e);
             }
         }
 
         internal void RaiseOnTextFrameActivated(object sender, _DTX4OLEEvents_TextFrameActivatedEvent e)
         {
-            if ((this.OnTextFrameActivated != null))
+            if ((this.TextFrameActivated != null))
             {
-                this.OnTextFrameActivated(sender, e);
+                this.TextFrameActivated(sender, e);
             }
         }
 
         internal void RaiseOnTextFrameDeactivated(object sender, _DTX4OLEEvents_TextFrameDeactivatedEvent e)
         {
-            if ((this.OnTextFrameDeactivated != null))
+            if ((this.TextFrameDeactivated != null))
             {
-                this.OnTextFrameDeactivated(sender, e);
+                this.TextFrameDeactivated(sender, e);
             }
         }
 
         internal void RaiseOnPageChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnPageChanged != null))
+            if ((this.PageChanged != null))
             {
-                this.OnPageChanged(sender, e);
+                this.PageChanged(sender, e);
             }
         }
 
         internal void RaiseOnSectionChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnSectionChanged != null))
+            if ((this.SectionChanged != null))
             {
-                this.OnSectionChanged(sender, e);
+                this.SectionChanged(sender, e);
             }
         }
 
         internal void RaiseOnSpellCheckText(object sender, _DTX4OLEEvents_SpellCheckTextEvent e)
         {
-            if ((this.OnSpellCheckText != null))
+            if ((this.SpellCheckText != null))
             {
-                this.OnSpellCheckText(sender, e);
+                this.SpellCheckText(sender, e);
             }
         }
 
         internal void RaiseOnContextMenuOpening(object sender, _DTX4OLEEvents_ContextMenuOpeningEvent e)
         {
-            if ((this.OnContextMenuOpening != null))
+            if ((this.ContextMenuOpening != null))
             {
-                this.OnContextMenuOpening(sender, e);
+                this.ContextMenuOpening(sender, e);
             }
         }
 
         internal void RaiseOnEditableRegionEntered(object sender, _DTX4OLEEvents_EditableRegionEnteredEvent e)
         {
-            if ((this.OnEditableRegionEntered != null))
+            if ((this.EditableRegionEntered != null))
             {
-                this.OnEditableRegionEntered(sender, e);
+                this.EditableRegionEntered(sender, e);
             }
         }
 
         internal void RaiseOnEditableRegionLeft(object sender, _DTX4OLEEvents_EditableRegionLeftEvent e)
         {
-            if ((this.OnEditableRegionLeft != null))
+            if ((this.EditableRegionLeft != null))
             {
-                this.OnEditableRegionLeft(sender, e);
+                this.EditableRegionLeft(sender, e);
             }
         }
 
         internal void RaiseOnTrackedChangeCreated(object sender, _DTX4OLEEvents_TrackedChangeCreatedEvent e)
         {
-            if ((this.OnTrackedChangeCreated != null))
+            if ((this.TrackedChangeCreated != null))
             {
-                this.OnTrackedChangeCreated(sender, e);
+                this.TrackedChangeCreated(sender, e);
             }
         }
 
         internal void RaiseOnTrackedChangeDeleted(object sender, _DTX4OLEEvents_TrackedChangeDeletedEvent e)
         {
-            if ((this.OnTrackedChangeDeleted != null))
+            if ((this.TrackedChangeDeleted != null))
             {
-                this.OnTrackedChangeDeleted(sender, e);
+                this.TrackedChangeDeleted(sender, e);
             }
         }
 
         internal void RaiseOnTrackedChangeChanged(object sender, _DTX4OLEEvents_TrackedChangeChangedEvent e)
         {
-            if ((this.OnTrackedChangeChanged != null))
+            if ((this.TrackedChangeChanged != null))
             {
-                this.OnTrackedChangeChanged(sender, e);
+                this.TrackedChangeChanged(sender, e);
             }
         }
 
         internal void RaiseOnCannotTrackChange(object sender, _DTX4OLEEvents_CannotTrackChangeEvent e)
         {
-            if ((this.OnCannotTrackChange != null))
+            if ((this.CannotTrackChange != null))
             {
-                this.OnCannotTrackChange(sender, e);
+                this.CannotTrackChange(sender, e);
             }
         }
 
         internal void RaiseOnFormCheckStateChanged(object sender, _DTX4OLEEvents_FormCheckStateChangedEvent e)
         {
-            if ((this.OnFormCheckStateChanged != null))
+            if ((this.FormCheckStateChanged != null))
             {
-                this.OnFormCheckStateChanged(sender, e);
+                this.FormCheckStateChanged(sender, e);
             }
         }
 
         internal void RaiseOnFormSelectedItemChanged(object sender, _DTX4OLEEvents_FormSelectedItemChangedEvent e)
         {
-            if ((this.OnFormSelectedItemChanged != null))
+            if ((this.FormSelectedItemChanged != null))
             {
-                this.OnFormSelectedItemChanged(sender, e);
+                this.FormSelectedItemChanged(sender, e);
             }
         }
 
         internal void RaiseOnFormDateChanged(object sender, _DTX4OLEEvents_FormDateChangedEvent e)
         {
-            if ((this.OnFormDateChanged != null))
+            if ((this.FormDateChanged != null))
             {
-                this.OnFormDateChanged(sender, e);
+                this.FormDateChanged(sender, e);
             }
         }
 
         internal void RaiseOnFormFieldTextChanged(object sender, _DTX4OLEEvents_FormFieldTextChangedEvent e)
         {
-            if ((this.OnFormFieldTextChanged != null))
+            if ((this.FormFieldTextChanged != null))
             {
-                this.OnFormFieldTextChanged(sender, e);
+                this.FormFieldTextChanged(sender, e);
             }
         }
 
         internal void RaiseOnTargetCreated(object sender, _DTX4OLEEvents_TargetCreatedEvent e)
         {
-            if ((this.OnTargetCreated != null))
+            if ((this.TargetCreated != null))
             {
-                this.OnTargetCreated(sender, e);
+                this.TargetCreated(sender, e);
             }
         }
 
         internal void RaiseOnTargetDeleted(object sender, _DTX4OLEEvents_TargetDeletedEvent e)
         {
-            if ((this.OnTargetDeleted != null))
+            if ((this.TargetDeleted != null))
             {
-                this.OnTargetDeleted(sender, e);
+                this.TargetDeleted(sender, e);
             }
         }
 
         internal void RaiseOnTableOfContentsCreated(object sender, _DTX4OLEEvents_TableOfContentsCreatedEvent e)
         {
-            if ((this.OnTableOfContentsCreated != null))
+            if ((this.cm != null))
             {
-                this.OnTableOfContentsCreated(sender, e);
+                this.cm(sender, e);
             }
         }
 
         internal void RaiseOnTableOfContentsDeleted(object sender, _DTX4OLEEvents_TableOfContentsDeletedEvent e)
         {
-            if ((this.OnTableOfContentsDeleted != null))
+            if ((this.cn != null))
             {
-                this.OnTableOfContentsDeleted(sender, e);
+                this.cn(sender, e);
             }
         }
     }

@@ -634,6 +634,390 @@ namespace Tx4oleLib
         [DispId(355), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool TableOfContentsDelete(int TOCId);
         /// <summary>
+        /// Properties the wrapper reads and writes, each by the DispId its wrapper member carries.
+        /// Colours travel as OLE_COLOR, an unsigned 32-bit value.
+        /// </summary>
+        [DispId(-515)]
+        int hWnd { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(1)]
+        bool TabKey { get; set; }
+        [DispId(2)]
+        bool FormatSelection { get; set; }
+        [DispId(3)]
+        string VTSpellDictionary { get; set; }
+        [DispId(4)]
+        short BorderStyle { get; set; }
+        [DispId(5)]
+        short BackStyle { get; set; }
+        [DispId(6)]
+        short FontBold { get; set; }
+        [DispId(7)]
+        short FontItalic { get; set; }
+        [DispId(8)]
+        string FontName { get; set; }
+        [DispId(9)]
+        short FontSize { get; set; }
+        [DispId(10)]
+        short FontStrikethru { get; set; }
+        [DispId(11)]
+        short FontUnderline { get; set; }
+        [DispId(12)]
+        int PageWidth { get; set; }
+        [DispId(13)]
+        int PageHeight { get; set; }
+        [DispId(14)]
+        short ScrollBars { get; set; }
+        [DispId(15)]
+        string Text { get; set; }
+        [DispId(16)]
+        short Alignment { get; set; }
+        [DispId(17)]
+        short FrameDistance { get; set; }
+        [DispId(18)]
+        short FrameLineWidth { get; set; }
+        [DispId(19)]
+        short FrameStyle { get; set; }
+        [DispId(20)]
+        int ScrollPosX { get; set; }
+        [DispId(21)]
+        int ScrollPosY { get; set; }
+        [DispId(22)]
+        int PageMarginL { get; set; }
+        [DispId(23)]
+        int PageMarginT { get; set; }
+        [DispId(24)]
+        int PageMarginR { get; set; }
+        [DispId(25)]
+        int PageMarginB { get; set; }
+        [DispId(26)]
+        int PrintDevice { get; set; }
+        [DispId(27)]
+        bool ControlChars { get; set; }
+        [DispId(28)]
+        bool HideSelection { get; set; }
+        [DispId(29)]
+        bool InsertionMode { get; set; }
+        [DispId(30)]
+        int SelLength { get; set; }
+        [DispId(31)]
+        int SelStart { get; set; }
+        [DispId(32)]
+        string SelText { get; set; }
+        [DispId(33)]
+        bool ClipChildren { get; set; }
+        [DispId(34)]
+        bool ClipSiblings { get; set; }
+        [DispId(35)]
+        short SizeMode { get; set; }
+        [DispId(36)]
+        short Language { get; set; }
+        [DispId(37)]
+        short ViewMode { get; set; }
+        [DispId(38)]
+        bool PrintOffset { get; set; }
+        [DispId(39)]
+        short ZoomFactor { get; set; }
+        [DispId(40)]
+        short FieldCurrent { get; set; }
+        [DispId(41)]
+        bool FieldChangeable { get; set; }
+        [DispId(42)]
+        bool FieldDeleteable { get; set; }
+        [DispId(43)]
+        string FieldText { get; set; }
+        [DispId(44)]
+        short TabCurrent { get; set; }
+        [DispId(45)]
+        short TabType { get; set; }
+        [DispId(46)]
+        int TabPos { get; set; }
+        [DispId(47)]
+        short BaseLine { get; set; }
+        [DispId(48)]
+        short LineSpacing { get; set; }
+        [DispId(49)]
+        short PrintZoom { get; set; }
+        [DispId(50)]
+        string RTFSelText { get; set; }
+        [DispId(51)]
+        string ImageFilters { get; set; }
+        [DispId(52)]
+        string ImageFilename { get; set; }
+        [DispId(53)]
+        short LineSpacingT { get; set; }
+        [DispId(54)]
+        short ObjectCurrent { get; set; }
+        [DispId(55)]
+        int StatusBarHandle { get; set; }
+        [DispId(56)]
+        int RulerHandle { get; set; }
+        [DispId(57)]
+        int ButtonBarHandle { get; set; }
+        [DispId(58)]
+        short ObjectScaleX { get; set; }
+        [DispId(59)]
+        short ObjectScaleY { get; set; }
+        [DispId(60)]
+        short ObjectTextflow { get; set; }
+        [DispId(61)]
+        short ObjectSizeMode { get; set; }
+        [DispId(62)]
+        short ImageSaveMode { get; set; }
+        [DispId(63)]
+        short ImageDisplayMode { get; set; }
+        [DispId(64)]
+        bool PrintColors { get; set; }
+        [DispId(65)]
+        short EditMode { get; set; }
+        [DispId(66)]
+        short MousePointer { get; set; }
+        [DispId(67)]
+        int NextWindow { get; set; }
+        [DispId(68)]
+        short CanUndo { get; set; }
+        [DispId(69)]
+        short CanRedo { get; set; }
+        [DispId(70)]
+        int CurrentPages { get; set; }
+        [DispId(71)]
+        int FieldPosX { get; set; }
+        [DispId(72)]
+        int FieldPosY { get; set; }
+        [DispId(73)]
+        int FieldStart { get; set; }
+        [DispId(74)]
+        int FieldEnd { get; set; }
+        [DispId(75)]
+        short IndentL { get; set; }
+        [DispId(76)]
+        short IndentR { get; set; }
+        [DispId(77)]
+        short IndentFL { get; set; }
+        [DispId(78)]
+        short IndentT { get; set; }
+        [DispId(79)]
+        short IndentB { get; set; }
+        [DispId(80)]
+        uint TextBkColor { get; set; }
+        [DispId(81)]
+        short DataFormat { get; set; }
+        [DispId(82)]
+        string DataText { get; set; }
+        [DispId(105)]
+        short ViewSection { get; set; }
+        [DispId(106)]
+        string ViewImagePath { get; set; }
+        [DispId(107)]
+        bool AutoExpand { get; set; }
+        [DispId(110)]
+        bool TableCanInsert { get; set; }
+        [DispId(111)]
+        bool TableCanDeleteLines { get; set; }
+        [DispId(113)]
+        bool EnableHyperlinks { get; set; }
+        [DispId(115)]
+        bool TableGridLines { get; set; }
+        [DispId(116)]
+        bool TableCanChangeAttr { get; set; }
+        [DispId(120)]
+        short TableAtInputPos { get; set; }
+        [DispId(121)]
+        short TableColAtInputPos { get; set; }
+        [DispId(122)]
+        short TableRowAtInputPos { get; set; }
+        [DispId(123)]
+        short FontUnderlineStyle { get; set; }
+        [DispId(134)]
+        short DataTextFormat { get; set; }
+        [DispId(135)]
+        string ResourceFile { get; set; }
+        [DispId(136)]
+        object CurrentInputPosition { get; set; }
+        [DispId(139)]
+        HeaderFooterStyleConstants HeaderFooterStyle { get; set; }
+        [DispId(140)]
+        HeaderFooterConstants HeaderFooter { get; set; }
+        [DispId(145)]
+        short FieldAtInputPos { get; set; }
+        [DispId(146)]
+        object ObjectItem { get; set; }
+        [DispId(150)]
+        bool LockWindowUpdate { get; set; }
+        [DispId(151)]
+        bool CanCopy { get; set; }
+        [DispId(152)]
+        bool CanPaste { get; set; }
+        [DispId(155)]
+        ListTypeConstants ListType { get; set; }
+        [DispId(161)]
+        bool TableCanDeleteColumn { get; set; }
+        [DispId(162)]
+        bool TableCanInsertColumn { get; set; }
+        [DispId(163)]
+        bool TableCanInsertLines { get; set; }
+        [DispId(172)]
+        object Device { get; set; }
+        [DispId(175)]
+        string StyleCurrent { get; set; }
+        [DispId(176)]
+        short WordWrapMode { get; set; }
+        [DispId(178)]
+        object Styles { get; set; }
+        [DispId(179)]
+        short XMLEditMode { get; set; }
+        [DispId(180)]
+        string ImageExportFilters { get; set; }
+        [DispId(181)]
+        short ImageExportFormat { get; set; }
+        [DispId(182)]
+        string ImageExportFilename { get; set; }
+        [DispId(184)]
+        bool TableCanSplit { get; set; }
+        [DispId(189)]
+        short ImageExportCompressionQuality { get; set; }
+        [DispId(190)]
+        short ImageExportMaxResolution { get; set; }
+        [DispId(191)]
+        bool AllowUndo { get; set; }
+        [DispId(201)]
+        uint TextFrameBackColor { get; set; }
+        [DispId(202)]
+        short TextFrameBorderWidth { get; set; }
+        [DispId(204)]
+        short ObjectWidth { get; set; }
+        [DispId(205)]
+        short ObjectHeight { get; set; }
+        [DispId(209)]
+        bool TextFrameMarkerLines { get; set; }
+        [DispId(210)]
+        short HeaderFooterAtInputPos { get; set; }
+        [DispId(211)]
+        int VerticalRulerHandle { get; set; }
+        [DispId(212)]
+        bool KeepLinesTogether { get; set; }
+        [DispId(213)]
+        bool KeepWithNext { get; set; }
+        [DispId(214)]
+        bool PageBreakBefore { get; set; }
+        [DispId(215)]
+        short WidowOrphanLines { get; set; }
+        [DispId(216)]
+        bool FieldLinkTargetMarkers { get; set; }
+        [DispId(218)]
+        short SectionCurrent { get; set; }
+        [DispId(221)]
+        short SectionAtInputPos { get; set; }
+        [DispId(222)]
+        short SectionCount { get; set; }
+        [DispId(223)]
+        SectionBreakKindConstants SectionBreakKind { get; set; }
+        [DispId(225)]
+        short PageOrientation { get; set; }
+        [DispId(226)]
+        PageViewStyles PageViewStyle { get; set; }
+        [DispId(227)]
+        object ColumnWidthsAndDistances { get; set; }
+        [DispId(228)]
+        short Columns { get; set; }
+        [DispId(229)]
+        short ColumnDistance { get; set; }
+        [DispId(230)]
+        uint ColumnLineColor { get; set; }
+        [DispId(231)]
+        short ColumnLineWidth { get; set; }
+        [DispId(232)]
+        short FontSettings { get; set; }
+        [DispId(233)]
+        string ObjectName { get; set; }
+        [DispId(234)]
+        int ObjectUserId { get; set; }
+        [DispId(238)]
+        ObjectInsertionModeConstants ObjectInsertionMode { get; set; }
+        [DispId(239)]
+        int ObjectPosX { get; set; }
+        [DispId(240)]
+        int ObjectPosY { get; set; }
+        [DispId(241)]
+        bool AllowDrag { get; set; }
+        [DispId(242)]
+        bool AllowDrop { get; set; }
+        [DispId(247)]
+        bool EnableSpellChecking { get; set; }
+        [DispId(248)]
+        int MisspelledWords { get; set; }
+        [DispId(252)]
+        int MisspelledWordAtInputPos { get; set; }
+        [DispId(256)]
+        bool TableCanMergeCells { get; set; }
+        [DispId(257)]
+        bool TableCanSplitCells { get; set; }
+        [DispId(259)]
+        short SelectionViewMode { get; set; }
+        [DispId(262)]
+        short ObjectTransparency { get; set; }
+        [DispId(265)]
+        short SectionRestartPageNumbering { get; set; }
+        [DispId(266)]
+        ControlCharConstants PermanentControlChars { get; set; }
+        [DispId(271)]
+        bool RightToLeft { get; set; }
+        [DispId(273)]
+        TextDirectionConstants TextDirection { get; set; }
+        [DispId(274)]
+        int Locale { get; set; }
+        [DispId(276)]
+        JustificationConstants Justification { get; set; }
+        [DispId(284)]
+        object ClipboardFormats { get; set; }
+        [DispId(288)]
+        short PageCount { get; set; }
+        [DispId(289)]
+        short ParagraphCount { get; set; }
+        [DispId(290)]
+        string SupportedFonts { get; set; }
+        [DispId(295)]
+        uint FrameColor { get; set; }
+        [DispId(296)]
+        uint FrameLineColor { get; set; }
+        [DispId(298)]
+        DocumentPermissionsConstants DocumentPermissions { get; set; }
+        [DispId(299)]
+        bool SelectObjects { get; set; }
+        [DispId(305)]
+        bool CanEdit { get; set; }
+        [DispId(306)]
+        bool CanPrint { get; set; }
+        [DispId(307)]
+        bool CanCharacterFormat { get; set; }
+        [DispId(308)]
+        bool CanStyleFormat { get; set; }
+        [DispId(309)]
+        string UserNames { get; set; }
+        [DispId(310)]
+        bool CanParagraphFormat { get; set; }
+        [DispId(311)]
+        bool CanTableFormat { get; set; }
+        [DispId(312)]
+        bool CanDocumentFormat { get; set; }
+        [DispId(313)]
+        bool IsTrackChangesEnabled { get; set; }
+        [DispId(314)]
+        bool IsFormulaCalculationEnabled { get; set; }
+        [DispId(315)]
+        FormulaReferenceStyleConstants FormulaReferenceStyle { get; set; }
+        [DispId(352)]
+        int TargetAtInputPos { get; set; }
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        short get_ObjectDistance(short index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void set_ObjectDistance(short index, short p1);
+        /// <summary>
         /// -552 is the standard DISPID_ABOUTBOX, so this maps to the control's stock About dialog.
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
