@@ -4,6 +4,8 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using AxTx4oleLib;
 using Brarozo.BRIROTEC;
 using Brarozo.GenHealthCheck;
 using Brarozo.GenHealthCheck.SingleTests;
@@ -17,7 +19,8 @@ namespace Brarozo.App
         private const string USAGE =
             "usage: Brarozo.App payload APPID CUSTREF APPVERSION CATEGORY CONTENTS\n" +
             "       Brarozo.App subtype INSTALLER_EXE_NAME [INSTALL_DIR [DATA_DIR]]\n" +
-            "       Brarozo.App healthcheck DBCONFIG_FILE DB_KEY";
+            "       Brarozo.App healthcheck DBCONFIG_FILE DB_KEY\n" +
+            "       Brarozo.App editor";
 
         public static int Main(string[] args)
         {
@@ -35,6 +38,10 @@ namespace Brarozo.App
                 if (command == "healthcheck" && args.Length == 3)
                 {
                     return HealthCheck(args[1], args[2]);
+                }
+                if (command == "editor" && args.Length == 1)
+                {
+                    return Editor();
                 }
             }
             catch (ArgumentException e)
@@ -121,6 +128,33 @@ namespace Brarozo.App
         {
             return container.GetExports<ITestBuilder, IDictionary<string, object>>()
                 .First(t => (string)t.Metadata["TestName"] == testName).Value;
+        }
+
+        /// <summary>
+        /// A window hosting the TX Text Control. The ActiveX needs Windows; elsewhere creating its
+        /// handle fails.
+        /// </summary>
+        private static int Editor()
+        {
+            AxTXTextControl textControl = new AxTXTextControl();
+            Form form = new Form() { Text = "Brarozo editor", Width = 800, Height = 600 };
+            ((System.ComponentModel.ISupportInitialize)textControl).BeginInit();
+            textControl.Dock = DockStyle.Fill;
+            textControl.Change += (sender, e) => form.Text = "Brarozo editor *";
+            form.Controls.Add(textControl);
+            ((System.ComponentModel.ISupportInitialize)textControl).EndInit();
+            try
+            {
+                // Creating the handle creates the ActiveX instance and attaches it.
+                Console.WriteLine("Editor window handle {0}", textControl.Handle);
+            }
+            catch (NotSupportedException e)
+            {
+                Console.Error.WriteLine("The TX Text Control ActiveX can't be hosted here: {0}", e.Message);
+                return 3;
+            }
+            Application.Run(form);
+            return 0;
         }
     }
 }

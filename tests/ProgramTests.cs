@@ -67,5 +67,13 @@ namespace Brarozo.Tests
             Assert.Contains("TEST_GEN_CAN_READ_STD_DB_CONFIG2: FAILED code=-2", output);
             Assert.Contains("TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO: FAILED code=-200", output);
         }
+
+        [Fact]
+        public void EditorCommandStopsAtHandleCreationWithoutAnActiveXHost()
+        {
+            string output;
+            Assert.Equal(3, Run(out output, "editor"));
+            Assert.Contains("can't be hosted here", output);
+        }
     }
 }
