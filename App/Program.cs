@@ -96,17 +96,18 @@ namespace Brarozo.App
             string dataDir = Path.GetDirectoryName(Path.GetFullPath(configFile)) + Path.DirectorySeparatorChar;
             using (CompositionContainer container = ComposeHealthChecks(new HealthCheckModel(new UserConfigFile(dataDir))))
             {
-                var runs = new Dictionary<string, ITestBuilder>()
+                // In this order: the login check reads the connection the config check records.
+                var runs = new[]
                 {
-                    { TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME, ((IHas2Parameters)FindTest(container, TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME)).AddParameters(configFile, dbKey) },
-                    { TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME, ((IHasDatabaseByKeyParameter)FindTest(container, TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME)).AddParameters(dbKey) }
+                    Tuple.Create(TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME, ((IHas2Parameters)FindTest(container, TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.NAME)).AddParameters(configFile, dbKey)),
+                    Tuple.Create(TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME, ((IHasDatabaseByKeyParameter)FindTest(container, TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.NAME)).AddParameters(dbKey))
                 };
                 bool allOK = true;
                 foreach (var test in runs)
                 {
-                    ICurrentTestRun run = test.Value.Test.CurrentTestRun;
+                    ICurrentTestRun run = test.Item2.Test.CurrentTestRun;
                     run.Execute();
-                    Console.WriteLine("{0}: {1} code={2} {3}", test.Key, run.Status, run.Code, run.Message);
+                    Console.WriteLine("{0}: {1} code={2} {3}", test.Item1, run.Status, run.Code, run.Message);
                     Console.Write(run.Trace);
                     allOK &= run.Status == TestStatus.OK;
                 }
