@@ -102,7 +102,7 @@ namespace Brarozo.GenHealthCheck
 
         public string TraceMessage(string format, params object[] args)
         {
-            string text = args.Length == 0 ? format : string.Format(format, args);
+            string text = Format(format, args);
             trace.AppendLine(text);
             return text;
         }
@@ -117,7 +117,7 @@ namespace Brarozo.GenHealthCheck
         {
             Status = TestStatus.FAILED;
             Code = code;
-            Message = args.Length == 0 ? format : string.Format(format, args);
+            Message = Format(format, args);
         }
 
         public ITraceMsg LogInternalError(Exception exception, string format, params object[] args)
@@ -125,6 +125,14 @@ namespace Brarozo.GenHealthCheck
             string text = TraceMessage("Internal error: " + string.Format(format, args));
             trace.AppendLine(ExceptionToDetailsHelper.ExceptionToDetailsString(exception, true));
             return new TraceMsg() { Msg = text };
+        }
+
+        /// <summary>
+        /// Text without arguments is taken as it is, so braces in it need no escaping.
+        /// </summary>
+        private static string Format(string format, object[] args)
+        {
+            return args.Length == 0 ? format : string.Format(format, args);
         }
     }
 }
