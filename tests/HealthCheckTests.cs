@@ -89,10 +89,11 @@ namespace Brarozo.Tests
         }
 
         [Fact]
-        public void ReadDBConfigTracesAMissingFile()
+        public void ReadDBConfigFailsAndTracesAMissingFile()
         {
             ICurrentTestRun run = ReadConfig(Path.Combine(folder, "none.xml"), "tax32");
-            Assert.Equal(TestStatus.OK, run.Status);
+            Assert.Equal(TestStatus.FAILED, run.Status);
+            Assert.Equal(TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.CORRUPTED_CONFIG_FILE, run.Code);
             Assert.Contains("does not exists", run.Trace);
             Assert.False(UserConfig.FoundExpectedDBKey);
         }
@@ -118,12 +119,12 @@ namespace Brarozo.Tests
         }
 
         [Fact]
-        public void LoginWithAKeyNotInDatabasesEndsAsAnInternalError()
+        public void LoginWithAKeyNotInDatabasesFailsUnableToReadConfig()
         {
             ICurrentTestRun run = Login("tax32");
             Assert.Equal(TestStatus.FAILED, run.Status);
-            Assert.Equal(TestBuilder.INTERNAL_ERROR, run.Code);
-            Assert.Contains("NullReferenceException", run.Trace);
+            Assert.Equal(TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.UNABLE_TO_READ_CONFIG, run.Code);
+            Assert.Equal("Unable to read the database configuration details.", run.Message);
         }
 
         [Fact]

@@ -65,7 +65,7 @@ namespace Brarozo.Tests
             Assert.Equal(2, Run(out output, "healthcheck", config, "other"));
             File.Delete(config);
             Assert.Contains("TEST_GEN_CAN_READ_STD_DB_CONFIG2: FAILED code=-2", output);
-            Assert.Contains("TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO: FAILED code=-200", output);
+            Assert.Contains("TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO: FAILED code=-6", output);
         }
 
         [Fact]

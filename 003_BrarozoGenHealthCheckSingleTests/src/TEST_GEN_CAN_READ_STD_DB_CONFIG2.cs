@@ -154,12 +154,12 @@ namespace Brarozo.GenHealthCheck.SingleTests.Tests
 					}
 					else		// config file does not exist
 					{
-						// A missing file traces a message but sets no failed status, so unless
-						// CanContinue is cleared elsewhere the check below still reports OK.
-						helper.TraceMessage("The database configuration file [{0}] does not exists", configFilePath);
+						// A missing file is traced and fails the test as a config file that can't be loaded.
+						string msg	= helper.TraceMessage("The database configuration file [{0}] does not exists", configFilePath);
+						helper.SetFinalStatusFailed(TEST_GEN_CAN_READ_STD_DB_CONFIG_INFO2.CORRUPTED_CONFIG_FILE, msg);
 					}
 
-					// Either failure branch above sets a final failed status, so this only marks
+					// Each failure branch above sets a final failed status, so this only marks
 					// OK when nothing has failed.
 					if (helper.CanContinue)	// then it was successful
 					{
@@ -267,9 +267,13 @@ namespace Brarozo.GenHealthCheck.SingleTests.Tests
 					helper.SetInProgress();
 					
 					// This returns null when the DB_KEY parameter is not a key in the user
-					// config's Databases, and selectedDB is then dereferenced both in the try and
-					// in the catch.
+					// config's Databases: the test then fails before any login is tried.
 					IDBxConnection selectedDB	= GetDBInfoByKey(helper);		// tax32
+					if (selectedDB == null)
+					{
+						helper.SetFinalStatusFailed(TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.UNABLE_TO_READ_CONFIG, InfoClass.Texts[TEST_SQL_CAN_TE2G_LOGIN_TO_DB_INFO.UNABLE_TO_READ_CONFIG]);
+						return;
+					}
 					#endregion PARAS
 
 					try
