@@ -75,7 +75,7 @@ namespace Brarozo.Tests
         }
 
         [Fact]
-        public void DisposeUnadvisesEverySink()
+        public void DisposeUnadvisesEverySinkOfEachProvider()
         {
             FakeConnectionPoint control = new FakeConnectionPoint();
             _DTX4OLEEvents_EventProvider provider = new _DTX4OLEEvents_EventProvider(control);
@@ -84,6 +84,22 @@ namespace Brarozo.Tests
 
             provider.Dispose();
             Assert.Empty(control.Sinks);
+
+            FakeConnectionPoint buttonBar = new FakeConnectionPoint(), ruler = new FakeConnectionPoint(), statusBar = new FakeConnectionPoint();
+            _DTXBBAREvents_EventProvider buttonBarEvents = new _DTXBBAREvents_EventProvider(buttonBar);
+            _DTXRULEREvents_EventProvider rulerEvents = new _DTXRULEREvents_EventProvider(ruler);
+            _DTXSBAREvents_EventProvider statusBarEvents = new _DTXSBAREvents_EventProvider(statusBar);
+            buttonBarEvents.add_MouseDown((button, shift, x, y) => { });
+            buttonBarEvents.add_MouseUp((button, shift, x, y) => { });
+            rulerEvents.add_MouseMove((button, shift, x, y) => { });
+            statusBarEvents.add_MouseUp((button, shift, x, y) => { });
+
+            buttonBarEvents.Dispose();
+            rulerEvents.Dispose();
+            statusBarEvents.Dispose();
+            Assert.Empty(buttonBar.Sinks);
+            Assert.Empty(ruler.Sinks);
+            Assert.Empty(statusBar.Sinks);
         }
 
         [Fact]

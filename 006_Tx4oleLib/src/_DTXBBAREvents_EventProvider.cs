@@ -316,11 +316,36 @@ namespace Tx4oleLib
         }
 
         /// <summary>
-        /// Only suppresses finalization. Advised helpers and the connection point are left as they
-        /// are.
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does, then suppresses finalization. A failure of the teardown is swallowed.
         /// </summary>
         public void Dispose()
         {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DTXBBAREvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
