@@ -15,17 +15,4 @@ namespace Brarozo.IfxLite
             }
         }
     }
-
-    public static class TempPathProvider
-    {
-        public static string GetTempPath()
-        {
-            return Path.GetTempPath();
-        }
-
-        public static string GetRandomFileName()
-        {
-            return Path.GetRandomFileName();
-        }
-    }
 }

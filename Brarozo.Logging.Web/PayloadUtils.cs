@@ -129,7 +129,7 @@ namespace Brarozo.Logging.Web
 
         internal static string GetRandomisedTempFile()
         {
-            return System.IO.Path.Combine(TempPathProvider.GetTempPath(), TempPathProvider.GetRandomFileName());
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
         }
 
         /// <summary>
@@ -239,12 +239,10 @@ namespace Brarozo.Logging.Web
         {
             Assembly assembly = Assembly.GetExecutingAssembly();
 
-            Stream[] result = new Stream[]
+            return new Stream[]
                 {
                     assembly.GetManifestResourceStream("Brarozo.Logging.Web.Payload.xsd")
                 };
-
-            return result;
         }
 
         /// <summary>
@@ -268,10 +266,9 @@ namespace Brarozo.Logging.Web
         {
             // Every root carries the current version, so a package written here is read back only
             // by code with the same CURRENT_NS_VERSION.
-            XDocument xDocument = new XDocument(
+            return new XDocument(
                     new XDeclaration("1.0", "utf-8", "yes"),
                         new XElement(ROOT_NODE, new XAttribute(PAYLOAD_VERSION, CURRENT_NS_VERSION)));
-            return xDocument;
         }
 
         #region XML Conversion
@@ -286,7 +283,7 @@ namespace Brarozo.Logging.Web
                 throw new ArgumentNullException("payload");
             }
 
-            XElement xPayload = new XElement(XPayload.PAYLOAD_NODE,
+            return new XElement(XPayload.PAYLOAD_NODE,
                     new XAttribute(XPayload.APPLICATION_ID, payload.ApplicationID),
                     new XAttribute(XPayload.CUST_REF_NO, payload.CustomerReferenceNumber),
                     new XAttribute(XPayload.APP_VERSION, payload.AppVersion),
@@ -295,7 +292,6 @@ namespace Brarozo.Logging.Web
                     new XAttribute(PAYLOAD_VERSION, CURRENT_NS_VERSION),
                     new XElement(XPayload.REPORT_CATEGORY_NODE, new XCData(payload.ReportCategory)),
                     new XElement(XPayload.REPORT_CONTENTS_NODE, new XCData(payload.ReportContents)));
-            return xPayload;
         }
 
         /// <summary>
@@ -346,16 +342,14 @@ namespace Brarozo.Logging.Web
 
         internal static string OldFormatDecrypt(string encrypted)
         {
-            string result = OldFormatEncryption.OldFormatDecryptString(
+            return OldFormatEncryption.OldFormatDecryptString(
                                     encrypted, OldFormatEncryption.GetDefaultAlgorithmData());
-            return result;
         }
 
         internal static string OldFormatEncrypt(string plainText)
         {
-            string result = OldFormatEncryption.OldFormatEncryptString(
+            return OldFormatEncryption.OldFormatEncryptString(
                                             plainText, OldFormatEncryption.GetDefaultAlgorithmData());
-            return result;
         }
 
         #endregion
