@@ -39,7 +39,7 @@ namespace Brarozo.BRIROTEC
         {
             get
             {
-                var subType = new BRIROTECInstallerSubType()
+                return new BRIROTECInstallerSubType()
                 {
                     Key = "TP",
                     ProductName = PRODUCT_NAME_BRIROTEC_TAX_PLATFORM,
@@ -47,7 +47,6 @@ namespace Brarozo.BRIROTEC
                     ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_PLATFORM.ToString(),
                     LoggingPrefix = "BRIROTECTax_TP_Full",
                 };
-                return subType;
             }
         }
 
@@ -55,7 +54,7 @@ namespace Brarozo.BRIROTEC
         {
             get
             {
-                var subType = new BRIROTECInstallerSubType()
+                return new BRIROTECInstallerSubType()
                 {
                     Key = "TE",
                     ProductName = PRODUCT_NAME_BRIROTEC_TAX_EXPENSE,
@@ -63,7 +62,6 @@ namespace Brarozo.BRIROTEC
                     ApplicationId = ApplicationTypeID.INSTALLER_BRIROTEC_TAX_EXPENSE.ToString(),
                     LoggingPrefix = "BRIROTECTax_TE_Full",
                 };
-                return subType;
             }
         }
 
@@ -141,9 +139,7 @@ namespace Brarozo.BRIROTEC
         public static bool IsNamedUpdateInstallerExe(string installerName)
         {
             Regex rgxUpdate = new Regex(@"^Update(CT|TP)\d{2,3}.exe$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            bool result = rgxUpdate.IsMatch(installerName);
-
-            return result;
+            return rgxUpdate.IsMatch(installerName);
         }
 
         /// <summary>

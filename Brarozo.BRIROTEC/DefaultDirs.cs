@@ -19,7 +19,7 @@ namespace Brarozo.BRIROTEC
         {
             if (subType == null) throw new ArgumentNullException("subType");
             InstallerSubType = subType;
-            DriveLetter = DiskDriveHelperFactory.Helper.Toolkit.GetDefaultFixedDriveLetter(5368709120L);
+            DriveLetter = DiskDriveHelperFactory.Helper.Toolkit.GetDefaultFixedDriveLetter(DiskSpace.Standalone.DISK_SPACE_MIN);
 
             RootInstallDir = Path.Combine(DriveLetter, BespokeGlobal.Directories.BRIROTEC_DEFAULT_INSTALL_DIR_NAME);
             InstallDir = GetDefaultInstallDirectory(RootInstallDir, subType);
@@ -32,8 +32,7 @@ namespace Brarozo.BRIROTEC
         /// </summary>
         public static string GetDefaultInstallDirectory(string defaultRootInstallDir, IPTPTaxInstallerSubType subType)
         {
-            string result = defaultRootInstallDir;
-            return result;
+            return defaultRootInstallDir;
 
         }
 
@@ -42,8 +41,7 @@ namespace Brarozo.BRIROTEC
         /// </summary>
         public static string GetDefaultDataDirectory(string installDir, IPTPTaxInstallerSubType subType)
         {
-            string result = Path.Combine(installDir, BespokeGlobal.Directories.BRIROTEC_DEFAULT_DATA_DIR_NAME);
-            return result;
+            return Path.Combine(installDir, BespokeGlobal.Directories.BRIROTEC_DEFAULT_DATA_DIR_NAME);
 
 
         }
@@ -85,7 +83,7 @@ namespace Brarozo.BRIROTEC
             }
             else
             {
-                DriveLetter = DiskDriveHelperFactory.Helper.Toolkit.GetDefaultFixedDriveLetter(5368709120L);
+                DriveLetter = DiskDriveHelperFactory.Helper.Toolkit.GetDefaultFixedDriveLetter(DiskSpace.Standalone.DISK_SPACE_MIN);
 
                 RootInstallDir = Path.Combine(DriveLetter, BespokeGlobal.Directories.BRIROTEC_DEFAULT_INSTALL_DIR_NAME);
                 InstallDir = GetDefaultInstallDirectory(RootInstallDir, subType);
