@@ -13,11 +13,11 @@ namespace Tx4oleLib
     [ComAliasName("stdole.OLE_YPOS_PIXELS"), In] int Y);
 
   // Interface _DTXBBAR
-  [ComImport, Guid("B6A084E1-BF8F-101C-AED5-00608CF525A5"), TypeLibType((short)4112), InterfaceType((short)2)]
+  [ComImport, Guid("B6A084E1-BF8F-101C-AED5-00608CF525A5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface _DTXBBAR
   {
     /// <summary>
-    /// InterfaceType 2 makes this a pure IDispatch interface, so each call goes through Invoke with
+    /// InterfaceIsIDispatch makes this a pure IDispatch interface, so each call goes through Invoke with
     /// its DispId. -552 is the standard OLE AboutBox id, and it must stay unchanged for the
     /// component to recognise the call.
     /// </summary>
@@ -27,7 +27,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXBBAREvents
-  [ComImport, Guid("B6A084E2-BF8F-101C-AED5-00608CF525A5"), InterfaceType((short)2), TypeLibType((short)4096)]
+  [ComImport, Guid("B6A084E2-BF8F-101C-AED5-00608CF525A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface _DTXBBAREvents
   {
     /// <summary>
@@ -79,12 +79,12 @@ namespace Tx4oleLib
     [ComAliasName("stdole.OLE_YPOS_PIXELS"), In] int Y);
 
   // Interface _DTXRULER
-  [ComImport, Guid("B6A084E6-BF8F-101C-AED5-00608CF525A5"), InterfaceType((short)2), TypeLibType((short)4112)]
+  [ComImport, Guid("B6A084E6-BF8F-101C-AED5-00608CF525A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
   public interface _DTXRULER
   {
     /// <summary>
-    /// The ruler uses the same AboutBox id as the button bar. Type flags 4112 mark the interface as
-    /// dispatchable and hidden from browsers, which does not change how it is called.
+    /// The ruler uses the same AboutBox id as the button bar. The FHidden flag marks the interface as
+    /// hidden from browsers, which does not change how it is called.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     [DispId(-552)]
@@ -92,7 +92,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXRULEREvents
-  [ComImport, Guid("B6A084E7-BF8F-101C-AED5-00608CF525A5"), TypeLibType((short)4096), InterfaceType((short)2)]
+  [ComImport, Guid("B6A084E7-BF8F-101C-AED5-00608CF525A5"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface _DTXRULEREvents
   {
     /// <summary>
@@ -143,7 +143,7 @@ namespace Tx4oleLib
     [ComAliasName("stdole.OLE_YPOS_PIXELS"), In] int Y);
 
   // Interface _DTXSBAR
-  [ComImport, Guid("B6A084EB-BF8F-101C-AED5-00608CF525A5"), InterfaceType((short)2), TypeLibType((short)4112)]
+  [ComImport, Guid("B6A084EB-BF8F-101C-AED5-00608CF525A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
   public interface _DTXSBAR
   {
     /// <summary>
@@ -156,11 +156,11 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXSBAREvents
-  [ComImport, Guid("B6A084EC-BF8F-101C-AED5-00608CF525A5"), InterfaceType((short)2), TypeLibType((short)4096)]
+  [ComImport, Guid("B6A084EC-BF8F-101C-AED5-00608CF525A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface _DTXSBAREvents
   {
     /// <summary>
-    /// Type flags 4096 mark this as a dispatchable event interface only. The host implements it,
+    /// FDispatchable alone marks this as a dispatchable event interface only. The host implements it,
     /// and the component invokes it.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,10 +7,9 @@ namespace Tx4oleLib
     /// <summary>
     /// Dispatch-only interface for the editor control. Every call goes through IDispatch::Invoke
     /// and is matched by the DispId attribute, not by where the member sits in this file. Members
-    /// can be reordered freely, but a DispId must never be changed or reused. TypeLibType 0x1010
-    /// combines the dispatchable (0x1000) and hidden (0x10) type-library flags.
+    /// can be reordered freely, but a DispId must never be changed or reused.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, Guid("a2df4c07-d18d-11ea-8340-a0481c909ac9"), TypeLibType(0x1010)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, Guid("a2df4c07-d18d-11ea-8340-a0481c909ac9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DTX4OLE
     {
         /// <summary>

@@ -424,7 +424,7 @@ namespace Tx4oleLib
     [In] int id);
 
   // Interface _DTX4OLEEvents
-  [ComImport, Guid("A2DF4C08-D18D-11EA-8340-A0481C909AC9"), InterfaceType((short)2), TypeLibType((short)4096)]
+  [ComImport, Guid("A2DF4C08-D18D-11EA-8340-A0481C909AC9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface _DTX4OLEEvents
   {
     /// <summary>
@@ -617,7 +617,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTX4OLEEvents_Event
-  [ComEventInterface(typeof(_DTX4OLEEvents), typeof(_DTX4OLEEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+  [ComEventInterface(typeof(_DTX4OLEEvents), typeof(_DTX4OLEEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface _DTX4OLEEvents_Event
   {
     event _DTX4OLEEvents_TableOfContentsEnteredEventHandler TableOfContentsEntered;
@@ -710,7 +710,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXBBAREvents_Event
-  [ComEventInterface(typeof(_DTXBBAREvents), typeof(_DTXBBAREvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+  [ComEventInterface(typeof(_DTXBBAREvents), typeof(_DTXBBAREvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface _DTXBBAREvents_Event
   {
     event _DTXBBAREvents_MouseDownEventHandler MouseDown;
@@ -719,7 +719,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXRULEREvents_Event
-  [ComEventInterface(typeof(_DTXRULEREvents), typeof(_DTXRULEREvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+  [ComEventInterface(typeof(_DTXRULEREvents), typeof(_DTXRULEREvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface _DTXRULEREvents_Event
   {
     event _DTXRULEREvents_MouseDownEventHandler MouseDown;
@@ -728,7 +728,7 @@ namespace Tx4oleLib
   }
 
   // Interface _DTXSBAREvents_Event
-  [ComEventInterface(typeof(_DTXSBAREvents), typeof(_DTXSBAREvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+  [ComEventInterface(typeof(_DTXSBAREvents), typeof(_DTXSBAREvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface _DTXSBAREvents_Event
   {
     event _DTXSBAREvents_MouseDownEventHandler MouseDown;
