@@ -25,7 +25,7 @@ namespace Tx4oleLib
             // interface, comes back as an exception. Both fields are then left as they were, so
             // the next add runs the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is created together with the connection point so the two are non-null
             // together. Remove clears them together, and add relies on the list existing whenever
             // the connection point does.
@@ -59,13 +59,13 @@ namespace Tx4oleLib
                 dwCookie = 0;
                 // Advise runs before the sink is stored. If it throws, the sink never enters the
                 // list and the finally still releases the lock.
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 // Kept on the sink so remove can hand it back to Unadvise.
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableOfContentsEnteredDelegate = TableOfContentsEntered;
                 // The list is what remove searches. A sink added here stays advised until a remove
                 // finds it by delegate equality.
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -164,10 +164,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableOfContentsLeftDelegate = TableOfContentsLeft;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -233,10 +233,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ChangeDelegate = Change;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -301,10 +301,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_DblClickDelegate = DblClick;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -369,10 +369,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_HScrollDelegate = HScroll;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -437,10 +437,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_VScrollDelegate = VScroll;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -505,10 +505,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_PosChangeDelegate = PosChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -573,10 +573,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_MoveDelegate = Move;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -641,10 +641,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_SizeDelegate = Size;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -709,10 +709,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_KeyDownDelegate = KeyDown;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -777,10 +777,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_KeyPressDelegate = KeyPress;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -846,10 +846,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_KeyUpDelegate = KeyUp;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -914,10 +914,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_MouseDownDelegate = MouseDown;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -982,10 +982,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_MouseMoveDelegate = MouseMove;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1050,10 +1050,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_MouseUpDelegate = MouseUp;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1118,10 +1118,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldChangedDelegate = FieldChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1186,10 +1186,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldClickedDelegate = FieldClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1254,10 +1254,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldCreatedDelegate = FieldCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1322,10 +1322,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldDblClickedDelegate = FieldDblClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1390,10 +1390,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldDeletedDelegate = FieldDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1458,10 +1458,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldSetCursorDelegate = FieldSetCursor;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1526,10 +1526,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectClickedDelegate = ObjectClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1594,10 +1594,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectMovedDelegate = ObjectMoved;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1662,10 +1662,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectSizedDelegate = ObjectSized;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1730,10 +1730,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ClickDelegate = Click;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1798,10 +1798,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectDblClickedDelegate = ObjectDblClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1866,10 +1866,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ErrorDelegate = Error;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -1934,10 +1934,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectDeletedDelegate = ObjectDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2002,10 +2002,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectCreatedDelegate = ObjectCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2070,10 +2070,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ConnectToolsDelegate = ConnectTools;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2138,10 +2138,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectSetZoomDelegate = ObjectSetZoom;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2206,10 +2206,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectGetZoomDelegate = ObjectGetZoom;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2274,10 +2274,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectPrintDelegate = ObjectPrint;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2342,10 +2342,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectGetDataDelegate = ObjectGetData;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2410,10 +2410,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectSetDataDelegate = ObjectSetData;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2478,10 +2478,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectGethWndDelegate = ObjectGethWnd;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2545,10 +2545,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectScrollOutDelegate = ObjectScrollOut;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2613,10 +2613,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_AutoLinkDelegate = AutoLink;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2681,10 +2681,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldEnteredDelegate = FieldEntered;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2749,10 +2749,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldLeftDelegate = FieldLeft;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2817,10 +2817,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_HExpandDelegate = HExpand;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2885,10 +2885,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_VExpandDelegate = VExpand;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -2953,10 +2953,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ZoomedDelegate = Zoomed;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3021,10 +3021,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CharFormatChangeDelegate = CharFormatChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3089,10 +3089,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_PageFormatChangeDelegate = PageFormatChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3157,10 +3157,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ParagraphChangeDelegate = ParagraphChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3225,10 +3225,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ParagraphFormatChangeDelegate = ParagraphFormatChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3293,10 +3293,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CaretOutDelegate = CaretOut;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3360,10 +3360,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CaretOutLeftDelegate = CaretOutLeft;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3428,10 +3428,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CaretOutTopDelegate = CaretOutTop;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3496,10 +3496,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CaretOutRightDelegate = CaretOutRight;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3564,10 +3564,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CaretOutBottomDelegate = CaretOutBottom;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3632,10 +3632,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_AutoScrollDelegate = AutoScroll;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3700,10 +3700,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_KeyStateChangeDelegate = KeyStateChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3768,10 +3768,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ViewClickedDelegate = ViewClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3836,10 +3836,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ViewWordDblClickedDelegate = ViewWordDblClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3904,10 +3904,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableCreatedDelegate = TableCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -3972,10 +3972,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableDeletedDelegate = TableDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4040,10 +4040,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_HeaderFooterActivatedDelegate = HeaderFooterActivated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4108,10 +4108,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_HeaderFooterDeactivatedDelegate = HeaderFooterDeactivated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4176,10 +4176,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FieldLinkClickedDelegate = FieldLinkClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4244,10 +4244,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_StyleListChangedDelegate = StyleListChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4312,10 +4312,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_StyleChangedDelegate = StyleChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4380,10 +4380,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableFormatChangedDelegate = TableFormatChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4448,10 +4448,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_XMLNotWellFormedDelegate = XMLNotWellFormed;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4516,10 +4516,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_XMLInvalidDelegate = XMLInvalid;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4584,10 +4584,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ObjectRightClickedDelegate = ObjectRightClicked;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4652,10 +4652,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TextFrameActivatedDelegate = TextFrameActivated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4720,10 +4720,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TextFrameDeactivatedDelegate = TextFrameDeactivated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4788,10 +4788,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_PageChangedDelegate = PageChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4856,10 +4856,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_SectionChangedDelegate = SectionChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4924,10 +4924,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_SpellCheckTextDelegate = SpellCheckText;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -4992,10 +4992,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_ContextMenuOpeningDelegate = ContextMenuOpening;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5060,10 +5060,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_EditableRegionEnteredDelegate = EditableRegionEntered;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5128,10 +5128,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_EditableRegionLeftDelegate = EditableRegionLeft;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5196,10 +5196,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TrackedChangeCreatedDelegate = TrackedChangeCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5264,10 +5264,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TrackedChangeDeletedDelegate = TrackedChangeDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5332,10 +5332,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TrackedChangeChangedDelegate = TrackedChangeChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5399,10 +5399,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_CannotTrackChangeDelegate = CannotTrackChange;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5467,10 +5467,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FormCheckStateChangedDelegate = FormCheckStateChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5535,10 +5535,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FormSelectedItemChangedDelegate = FormSelectedItemChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5602,10 +5602,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FormDateChangedDelegate = FormDateChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5670,10 +5670,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_FormFieldTextChangedDelegate = FormFieldTextChanged;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5738,10 +5738,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TargetCreatedDelegate = TargetCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5806,10 +5806,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TargetDeletedDelegate = TargetDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5874,10 +5874,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableOfContentsCreatedDelegate = TableOfContentsCreated;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
@@ -5942,10 +5942,10 @@ namespace Tx4oleLib
 
                 oSink = new _DTX4OLEEvents_SinkHelper();
                 dwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)oSink, out dwCookie);
+                this.m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
                 oSink.m_TableOfContentsDeletedDelegate = TableOfContentsDeleted;
-                this.m_aEventSinkHelpers.Add((object)oSink);
+                this.m_aEventSinkHelpers.Add(oSink);
             }
             finally
             {
