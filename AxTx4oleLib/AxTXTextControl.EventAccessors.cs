@@ -14,14 +14,14 @@ namespace AxTx4oleLib {
                 // first subscription just stores value and adding a null handler leaves the list
                 // as it was. Subscribing the same handler twice appends it twice; it then runs
                 // twice per raise and needs two removals.
-                this.ag = ((System.EventHandler)(System.Delegate.Combine(this.ag, value)));
+                this.connectToolsHandler = ((System.EventHandler)(System.Delegate.Combine(this.connectToolsHandler, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching occurrence of value, and a
                 // handler that was never added, or null, leaves the list unchanged. Removing the
                 // final handler sets the field back to null, so any code that invokes the field
                 // needs a null check first.
-                this.ag = ((System.EventHandler)(System.Delegate.Remove(this.ag, value)));
+                this.connectToolsHandler = ((System.EventHandler)(System.Delegate.Remove(this.connectToolsHandler, value)));
             }
         }
         
@@ -30,94 +30,94 @@ namespace AxTx4oleLib {
                 // The cast is needed because Combine and Remove return the base Delegate type. It
                 // cannot fail here, since both operands always share this event's handler type,
                 // and combining two delegates of one type yields that same type.
-                this.ah = ((_DTX4OLEEvents_ObjectSetZoomEventHandler)(System.Delegate.Combine(this.ah, value)));
+                this.objectSetZoomHandler = ((_DTX4OLEEvents_ObjectSetZoomEventHandler)(System.Delegate.Combine(this.objectSetZoomHandler, value)));
             }
             remove {
                 // Delegates are immutable, so each accessor stores a new list in the field rather
                 // than changing the old one in place. Code that read the field earlier still holds
                 // and would invoke the previous set of handlers.
-                this.ah = ((_DTX4OLEEvents_ObjectSetZoomEventHandler)(System.Delegate.Remove(this.ah, value)));
+                this.objectSetZoomHandler = ((_DTX4OLEEvents_ObjectSetZoomEventHandler)(System.Delegate.Remove(this.objectSetZoomHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectGetZoomEventHandler ObjectGetZoom {
             add {
-                this.ai = ((_DTX4OLEEvents_ObjectGetZoomEventHandler)(System.Delegate.Combine(this.ai, value)));
+                this.objectGetZoomHandler = ((_DTX4OLEEvents_ObjectGetZoomEventHandler)(System.Delegate.Combine(this.objectGetZoomHandler, value)));
             }
             remove {
-                this.ai = ((_DTX4OLEEvents_ObjectGetZoomEventHandler)(System.Delegate.Remove(this.ai, value)));
+                this.objectGetZoomHandler = ((_DTX4OLEEvents_ObjectGetZoomEventHandler)(System.Delegate.Remove(this.objectGetZoomHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectPrintEventHandler ObjectPrint {
             add {
-                this.aj = ((_DTX4OLEEvents_ObjectPrintEventHandler)(System.Delegate.Combine(this.aj, value)));
+                this.objectPrintHandler = ((_DTX4OLEEvents_ObjectPrintEventHandler)(System.Delegate.Combine(this.objectPrintHandler, value)));
             }
             remove {
-                this.aj = ((_DTX4OLEEvents_ObjectPrintEventHandler)(System.Delegate.Remove(this.aj, value)));
+                this.objectPrintHandler = ((_DTX4OLEEvents_ObjectPrintEventHandler)(System.Delegate.Remove(this.objectPrintHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectGetDataEventHandler ObjectGetData {
             add {
-                this.ak = ((_DTX4OLEEvents_ObjectGetDataEventHandler)(System.Delegate.Combine(this.ak, value)));
+                this.objectGetDataHandler = ((_DTX4OLEEvents_ObjectGetDataEventHandler)(System.Delegate.Combine(this.objectGetDataHandler, value)));
             }
             remove {
-                this.ak = ((_DTX4OLEEvents_ObjectGetDataEventHandler)(System.Delegate.Remove(this.ak, value)));
+                this.objectGetDataHandler = ((_DTX4OLEEvents_ObjectGetDataEventHandler)(System.Delegate.Remove(this.objectGetDataHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectSetDataEventHandler ObjectSetData {
             add {
-                this.al = ((_DTX4OLEEvents_ObjectSetDataEventHandler)(System.Delegate.Combine(this.al, value)));
+                this.objectSetDataHandler = ((_DTX4OLEEvents_ObjectSetDataEventHandler)(System.Delegate.Combine(this.objectSetDataHandler, value)));
             }
             remove {
-                this.al = ((_DTX4OLEEvents_ObjectSetDataEventHandler)(System.Delegate.Remove(this.al, value)));
+                this.objectSetDataHandler = ((_DTX4OLEEvents_ObjectSetDataEventHandler)(System.Delegate.Remove(this.objectSetDataHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectGethWndEventHandler ObjectGethWnd {
             add {
-                this.am = ((_DTX4OLEEvents_ObjectGethWndEventHandler)(System.Delegate.Combine(this.am, value)));
+                this.objectGethWndHandler = ((_DTX4OLEEvents_ObjectGethWndEventHandler)(System.Delegate.Combine(this.objectGethWndHandler, value)));
             }
             remove {
-                this.am = ((_DTX4OLEEvents_ObjectGethWndEventHandler)(System.Delegate.Remove(this.am, value)));
+                this.objectGethWndHandler = ((_DTX4OLEEvents_ObjectGethWndEventHandler)(System.Delegate.Remove(this.objectGethWndHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ObjectScrollOutEventHandler ObjectScrollOut {
             add {
-                this.an = ((_DTX4OLEEvents_ObjectScrollOutEventHandler)(System.Delegate.Combine(this.an, value)));
+                this.objectScrollOutHandler = ((_DTX4OLEEvents_ObjectScrollOutEventHandler)(System.Delegate.Combine(this.objectScrollOutHandler, value)));
             }
             remove {
-                this.an = ((_DTX4OLEEvents_ObjectScrollOutEventHandler)(System.Delegate.Remove(this.an, value)));
+                this.objectScrollOutHandler = ((_DTX4OLEEvents_ObjectScrollOutEventHandler)(System.Delegate.Remove(this.objectScrollOutHandler, value)));
             }
         }
         
         public event System.EventHandler AutoLink {
             add {
-                this.ao = ((System.EventHandler)(System.Delegate.Combine(this.ao, value)));
+                this.autoLinkHandler = ((System.EventHandler)(System.Delegate.Combine(this.autoLinkHandler, value)));
             }
             remove {
-                this.ao = ((System.EventHandler)(System.Delegate.Remove(this.ao, value)));
+                this.autoLinkHandler = ((System.EventHandler)(System.Delegate.Remove(this.autoLinkHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_FieldEnteredEventHandler FieldEntered {
             add {
-                this.ap = ((_DTX4OLEEvents_FieldEnteredEventHandler)(System.Delegate.Combine(this.ap, value)));
+                this.fieldEnteredHandler = ((_DTX4OLEEvents_FieldEnteredEventHandler)(System.Delegate.Combine(this.fieldEnteredHandler, value)));
             }
             remove {
-                this.ap = ((_DTX4OLEEvents_FieldEnteredEventHandler)(System.Delegate.Remove(this.ap, value)));
+                this.fieldEnteredHandler = ((_DTX4OLEEvents_FieldEnteredEventHandler)(System.Delegate.Remove(this.fieldEnteredHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_FieldLeftEventHandler FieldLeft {
             add {
-                this.aq = ((_DTX4OLEEvents_FieldLeftEventHandler)(System.Delegate.Combine(this.aq, value)));
+                this.fieldLeftHandler = ((_DTX4OLEEvents_FieldLeftEventHandler)(System.Delegate.Combine(this.fieldLeftHandler, value)));
             }
             remove {
-                this.aq = ((_DTX4OLEEvents_FieldLeftEventHandler)(System.Delegate.Remove(this.aq, value)));
+                this.fieldLeftHandler = ((_DTX4OLEEvents_FieldLeftEventHandler)(System.Delegate.Remove(this.fieldLeftHandler, value)));
             }
         }
         
@@ -127,64 +127,64 @@ namespace AxTx4oleLib {
         /// </summary>
         public event System.EventHandler HExpand {
             add {
-                this.ar = ((System.EventHandler)(System.Delegate.Combine(this.ar, value)));
+                this.hExpandHandler = ((System.EventHandler)(System.Delegate.Combine(this.hExpandHandler, value)));
             }
             remove {
-                this.ar = ((System.EventHandler)(System.Delegate.Remove(this.ar, value)));
+                this.hExpandHandler = ((System.EventHandler)(System.Delegate.Remove(this.hExpandHandler, value)));
             }
         }
         
         public event System.EventHandler VExpand {
             add {
-                this.at = ((System.EventHandler)(System.Delegate.Combine(this.at, value)));
+                this.vExpandHandler = ((System.EventHandler)(System.Delegate.Combine(this.vExpandHandler, value)));
             }
             remove {
-                this.at = ((System.EventHandler)(System.Delegate.Remove(this.at, value)));
+                this.vExpandHandler = ((System.EventHandler)(System.Delegate.Remove(this.vExpandHandler, value)));
             }
         }
         
         public event System.EventHandler Zoomed {
             add {
-                this.au = ((System.EventHandler)(System.Delegate.Combine(this.au, value)));
+                this.zoomedHandler = ((System.EventHandler)(System.Delegate.Combine(this.zoomedHandler, value)));
             }
             remove {
-                this.au = ((System.EventHandler)(System.Delegate.Remove(this.au, value)));
+                this.zoomedHandler = ((System.EventHandler)(System.Delegate.Remove(this.zoomedHandler, value)));
             }
         }
         
         public event System.EventHandler CharFormatChange {
             add {
-                this.av = ((System.EventHandler)(System.Delegate.Combine(this.av, value)));
+                this.charFormatChangeHandler = ((System.EventHandler)(System.Delegate.Combine(this.charFormatChangeHandler, value)));
             }
             remove {
-                this.av = ((System.EventHandler)(System.Delegate.Remove(this.av, value)));
+                this.charFormatChangeHandler = ((System.EventHandler)(System.Delegate.Remove(this.charFormatChangeHandler, value)));
             }
         }
         
         public event System.EventHandler PageFormatChange {
             add {
-                this.aw = ((System.EventHandler)(System.Delegate.Combine(this.aw, value)));
+                this.pageFormatChangeHandler = ((System.EventHandler)(System.Delegate.Combine(this.pageFormatChangeHandler, value)));
             }
             remove {
-                this.aw = ((System.EventHandler)(System.Delegate.Remove(this.aw, value)));
+                this.pageFormatChangeHandler = ((System.EventHandler)(System.Delegate.Remove(this.pageFormatChangeHandler, value)));
             }
         }
         
         public event System.EventHandler ParagraphChange {
             add {
-                this.ax = ((System.EventHandler)(System.Delegate.Combine(this.ax, value)));
+                this.paragraphChangeHandler = ((System.EventHandler)(System.Delegate.Combine(this.paragraphChangeHandler, value)));
             }
             remove {
-                this.ax = ((System.EventHandler)(System.Delegate.Remove(this.ax, value)));
+                this.paragraphChangeHandler = ((System.EventHandler)(System.Delegate.Remove(this.paragraphChangeHandler, value)));
             }
         }
         
         public event System.EventHandler ParagraphFormatChange {
             add {
-                this.ay = ((System.EventHandler)(System.Delegate.Combine(this.ay, value)));
+                this.paragraphFormatChangeHandler = ((System.EventHandler)(System.Delegate.Combine(this.paragraphFormatChangeHandler, value)));
             }
             remove {
-                this.ay = ((System.EventHandler)(System.Delegate.Remove(this.ay, value)));
+                this.paragraphFormatChangeHandler = ((System.EventHandler)(System.Delegate.Remove(this.paragraphFormatChangeHandler, value)));
             }
         }
         
@@ -195,64 +195,64 @@ namespace AxTx4oleLib {
         /// </summary>
         public event System.EventHandler CaretOut {
             add {
-                this.az = ((System.EventHandler)(System.Delegate.Combine(this.az, value)));
+                this.caretOutHandler = ((System.EventHandler)(System.Delegate.Combine(this.caretOutHandler, value)));
             }
             remove {
-                this.az = ((System.EventHandler)(System.Delegate.Remove(this.az, value)));
+                this.caretOutHandler = ((System.EventHandler)(System.Delegate.Remove(this.caretOutHandler, value)));
             }
         }
         
         public event System.EventHandler CaretOutLeft {
             add {
-                this.ba = ((System.EventHandler)(System.Delegate.Combine(this.ba, value)));
+                this.caretOutLeftHandler = ((System.EventHandler)(System.Delegate.Combine(this.caretOutLeftHandler, value)));
             }
             remove {
-                this.ba = ((System.EventHandler)(System.Delegate.Remove(this.ba, value)));
+                this.caretOutLeftHandler = ((System.EventHandler)(System.Delegate.Remove(this.caretOutLeftHandler, value)));
             }
         }
         
         public event System.EventHandler CaretOutTop {
             add {
-                this.bb = ((System.EventHandler)(System.Delegate.Combine(this.bb, value)));
+                this.caretOutTopHandler = ((System.EventHandler)(System.Delegate.Combine(this.caretOutTopHandler, value)));
             }
             remove {
-                this.bb = ((System.EventHandler)(System.Delegate.Remove(this.bb, value)));
+                this.caretOutTopHandler = ((System.EventHandler)(System.Delegate.Remove(this.caretOutTopHandler, value)));
             }
         }
         
         public event System.EventHandler CaretOutRight {
             add {
-                this.bc = ((System.EventHandler)(System.Delegate.Combine(this.bc, value)));
+                this.caretOutRightHandler = ((System.EventHandler)(System.Delegate.Combine(this.caretOutRightHandler, value)));
             }
             remove {
-                this.bc = ((System.EventHandler)(System.Delegate.Remove(this.bc, value)));
+                this.caretOutRightHandler = ((System.EventHandler)(System.Delegate.Remove(this.caretOutRightHandler, value)));
             }
         }
         
         public event System.EventHandler CaretOutBottom {
             add {
-                this.bd = ((System.EventHandler)(System.Delegate.Combine(this.bd, value)));
+                this.caretOutBottomHandler = ((System.EventHandler)(System.Delegate.Combine(this.caretOutBottomHandler, value)));
             }
             remove {
-                this.bd = ((System.EventHandler)(System.Delegate.Remove(this.bd, value)));
+                this.caretOutBottomHandler = ((System.EventHandler)(System.Delegate.Remove(this.caretOutBottomHandler, value)));
             }
         }
         
         public event System.EventHandler AutoScroll {
             add {
-                this.be = ((System.EventHandler)(System.Delegate.Combine(this.be, value)));
+                this.autoScrollHandler = ((System.EventHandler)(System.Delegate.Combine(this.autoScrollHandler, value)));
             }
             remove {
-                this.be = ((System.EventHandler)(System.Delegate.Remove(this.be, value)));
+                this.autoScrollHandler = ((System.EventHandler)(System.Delegate.Remove(this.autoScrollHandler, value)));
             }
         }
         
         public event System.EventHandler KeyStateChange {
             add {
-                this.bf = ((System.EventHandler)(System.Delegate.Combine(this.bf, value)));
+                this.keyStateChangeHandler = ((System.EventHandler)(System.Delegate.Combine(this.keyStateChangeHandler, value)));
             }
             remove {
-                this.bf = ((System.EventHandler)(System.Delegate.Remove(this.bf, value)));
+                this.keyStateChangeHandler = ((System.EventHandler)(System.Delegate.Remove(this.keyStateChangeHandler, value)));
             }
         }
         
@@ -263,46 +263,46 @@ namespace AxTx4oleLib {
         /// </summary>
         public event _DTX4OLEEvents_ViewClickedEventHandler ViewClicked {
             add {
-                this.bg = ((_DTX4OLEEvents_ViewClickedEventHandler)(System.Delegate.Combine(this.bg, value)));
+                this.viewClickedHandler = ((_DTX4OLEEvents_ViewClickedEventHandler)(System.Delegate.Combine(this.viewClickedHandler, value)));
             }
             remove {
-                this.bg = ((_DTX4OLEEvents_ViewClickedEventHandler)(System.Delegate.Remove(this.bg, value)));
+                this.viewClickedHandler = ((_DTX4OLEEvents_ViewClickedEventHandler)(System.Delegate.Remove(this.viewClickedHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_ViewWordDblClickedEventHandler ViewWordDblClicked {
             add {
-                this.bh = ((_DTX4OLEEvents_ViewWordDblClickedEventHandler)(System.Delegate.Combine(this.bh, value)));
+                this.viewWordDblClickedHandler = ((_DTX4OLEEvents_ViewWordDblClickedEventHandler)(System.Delegate.Combine(this.viewWordDblClickedHandler, value)));
             }
             remove {
-                this.bh = ((_DTX4OLEEvents_ViewWordDblClickedEventHandler)(System.Delegate.Remove(this.bh, value)));
+                this.viewWordDblClickedHandler = ((_DTX4OLEEvents_ViewWordDblClickedEventHandler)(System.Delegate.Remove(this.viewWordDblClickedHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_TableCreatedEventHandler TableCreated {
             add {
-                this.bi = ((_DTX4OLEEvents_TableCreatedEventHandler)(System.Delegate.Combine(this.bi, value)));
+                this.tableCreatedHandler = ((_DTX4OLEEvents_TableCreatedEventHandler)(System.Delegate.Combine(this.tableCreatedHandler, value)));
             }
             remove {
-                this.bi = ((_DTX4OLEEvents_TableCreatedEventHandler)(System.Delegate.Remove(this.bi, value)));
+                this.tableCreatedHandler = ((_DTX4OLEEvents_TableCreatedEventHandler)(System.Delegate.Remove(this.tableCreatedHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_TableDeletedEventHandler TableDeleted {
             add {
-                this.bj = ((_DTX4OLEEvents_TableDeletedEventHandler)(System.Delegate.Combine(this.bj, value)));
+                this.tableDeletedHandler = ((_DTX4OLEEvents_TableDeletedEventHandler)(System.Delegate.Combine(this.tableDeletedHandler, value)));
             }
             remove {
-                this.bj = ((_DTX4OLEEvents_TableDeletedEventHandler)(System.Delegate.Remove(this.bj, value)));
+                this.tableDeletedHandler = ((_DTX4OLEEvents_TableDeletedEventHandler)(System.Delegate.Remove(this.tableDeletedHandler, value)));
             }
         }
         
         public event _DTX4OLEEvents_HeaderFooterActivatedEventHandler HeaderFooterActivated {
             add {
-                this.bk = ((_DTX4OLEEvents_HeaderFooterActivatedEventHandler)(System.Delegate.Combine(this.bk, value)));
+                this.headerFooterActivatedHandler = ((_DTX4OLEEvents_HeaderFooterActivatedEventHandler)(System.Delegate.Combine(this.headerFooterActivatedHandler, value)));
             }
             remove {
-                this.bk = ((_DTX4OLEEvents_HeaderFooterActivatedEventHandler)(System.Delegate.Remove(this.bk, value)));
+                this.headerFooterActivatedHandler = ((_DTX4OLEEvents_HeaderFooterActivatedEventHandler)(System.Delegate.Remove(this.headerFooterActivatedHandler, value)));
             }
         }
     }

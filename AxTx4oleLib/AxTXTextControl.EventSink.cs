@@ -208,9 +208,9 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnTableOfContentsEntered(object sender, _DTX4OLEEvents_TableOfContentsEnteredEvent e)
         {
-            if ((this.a != null))
+            if ((this.tableOfContentsEnteredHandler != null))
             {
-                this.a(sender, e);
+                this.tableOfContentsEnteredHandler(sender, e);
             }
         }
 
@@ -447,9 +447,9 @@ namespace AxTx4oleLib
 
         internal void RaiseOnConnectTools(object sender, System.EventArgs e)
         {
-            if ((this.ag != null))
+            if ((this.connectToolsHandler != null))
             {
-                this.ag(sender, e);
+                this.connectToolsHandler(sender, e);
             }
         }
 
@@ -459,17 +459,17 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnObjectSetZoom(object sender, _DTX4OLEEvents_ObjectSetZoomEvent e)
         {
-            if ((this.ah != null))
+            if ((this.objectSetZoomHandler != null))
             {
-                this.ah(sender, e);
+                this.objectSetZoomHandler(sender, e);
             }
         }
 
         internal void RaiseOnObjectGetZoom(object sender, _DTX4OLEEvents_ObjectGetZoomEvent e)
         {
-            if ((this.ai != null))
+            if ((this.objectGetZoomHandler != null))
             {
-                this.ai(sender, e);
+                this.objectGetZoomHandler(sender, e);
             }
         }
 
@@ -478,217 +478,217 @@ namespace AxTx4oleLib
         /// </summary>
         internal void RaiseOnObjectPrint(object sender, _DTX4OLEEvents_ObjectPrintEvent e)
         {
-            if ((this.aj != null))
+            if ((this.objectPrintHandler != null))
             {
-                this.aj(sender, e);
+                this.objectPrintHandler(sender, e);
             }
         }
 
         internal void RaiseOnObjectGetData(object sender, _DTX4OLEEvents_ObjectGetDataEvent e)
         {
-            if ((this.ak != null))
+            if ((this.objectGetDataHandler != null))
             {
-                this.ak(sender, e);
+                this.objectGetDataHandler(sender, e);
             }
         }
 
         internal void RaiseOnObjectSetData(object sender, _DTX4OLEEvents_ObjectSetDataEvent e)
         {
-            if ((this.al != null))
+            if ((this.objectSetDataHandler != null))
             {
-                this.al(sender, e);
+                this.objectSetDataHandler(sender, e);
             }
         }
 
         internal void RaiseOnObjectGethWnd(object sender, _DTX4OLEEvents_ObjectGethWndEvent e)
         {
-            if ((this.am != null))
+            if ((this.objectGethWndHandler != null))
             {
-                this.am(sender, e);
+                this.objectGethWndHandler(sender, e);
             }
         }
 
         internal void RaiseOnObjectScrollOut(object sender, _DTX4OLEEvents_ObjectScrollOutEvent e)
         {
-            if ((this.an != null))
+            if ((this.objectScrollOutHandler != null))
             {
-                this.an(sender, e);
+                this.objectScrollOutHandler(sender, e);
             }
         }
 
         internal void RaiseOnAutoLink(object sender, System.EventArgs e)
         {
-            if ((this.ao != null))
+            if ((this.autoLinkHandler != null))
             {
-                this.ao(sender, e);
+                this.autoLinkHandler(sender, e);
             }
         }
 
         internal void RaiseOnFieldEntered(object sender, _DTX4OLEEvents_FieldEnteredEvent e)
         {
-            if ((this.ap != null))
+            if ((this.fieldEnteredHandler != null))
             {
-                this.ap(sender, e);
+                this.fieldEnteredHandler(sender, e);
             }
         }
 
         internal void RaiseOnFieldLeft(object sender, _DTX4OLEEvents_FieldLeftEvent e)
         {
-            if ((this.aq != null))
+            if ((this.fieldLeftHandler != null))
             {
-                this.aq(sender, e);
+                this.fieldLeftHandler(sender, e);
             }
         }
 
         internal void RaiseOnHExpand(object sender, System.EventArgs e)
         {
-            if ((this.ar != null))
+            if ((this.hExpandHandler != null))
             {
-                this.ar(sender, e);
+                this.hExpandHandler(sender, e);
             }
         }
 
         internal void RaiseOnVExpand(object sender, System.EventArgs e)
         {
-            if ((this.at != null))
+            if ((this.vExpandHandler != null))
             {
-                this.at(sender, e);
+                this.vExpandHandler(sender, e);
             }
         }
 
         internal void RaiseOnZoomed(object sender, System.EventArgs e)
         {
-            if ((this.au != null))
+            if ((this.zoomedHandler != null))
             {
-                this.au(sender, e);
+                this.zoomedHandler(sender, e);
             }
         }
 
         internal void RaiseOnCharFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.av != null))
+            if ((this.charFormatChangeHandler != null))
             {
-                this.av(sender, e);
+                this.charFormatChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnPageFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.aw != null))
+            if ((this.pageFormatChangeHandler != null))
             {
-                this.aw(sender, e);
+                this.pageFormatChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnParagraphChange(object sender, System.EventArgs e)
         {
-            if ((this.ax != null))
+            if ((this.paragraphChangeHandler != null))
             {
-                this.ax(sender, e);
+                this.paragraphChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnParagraphFormatChange(object sender, System.EventArgs e)
         {
-            if ((this.ay != null))
+            if ((this.paragraphFormatChangeHandler != null))
             {
-                this.ay(sender, e);
+                this.paragraphFormatChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnCaretOut(object sender, System.EventArgs e)
         {
-            if ((this.az != null))
+            if ((this.caretOutHandler != null))
             {
-                this.az(sender, e);
+                this.caretOutHandler(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutLeft(object sender, System.EventArgs e)
         {
-            if ((this.ba != null))
+            if ((this.caretOutLeftHandler != null))
             {
-                this.ba(sender, e);
+                this.caretOutLeftHandler(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutTop(object sender, System.EventArgs e)
         {
-            if ((this.bb != null))
+            if ((this.caretOutTopHandler != null))
             {
-                this.bb(sender, e);
+                this.caretOutTopHandler(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutRight(object sender, System.EventArgs e)
         {
-            if ((this.bc != null))
+            if ((this.caretOutRightHandler != null))
             {
-                this.bc(sender, e);
+                this.caretOutRightHandler(sender, e);
             }
         }
 
         internal void RaiseOnCaretOutBottom(object sender, System.EventArgs e)
         {
-            if ((this.bd != null))
+            if ((this.caretOutBottomHandler != null))
             {
-                this.bd(sender, e);
+                this.caretOutBottomHandler(sender, e);
             }
         }
 
         internal void RaiseOnAutoScroll(object sender, System.EventArgs e)
         {
-            if ((this.be != null))
+            if ((this.autoScrollHandler != null))
             {
-                this.be(sender, e);
+                this.autoScrollHandler(sender, e);
             }
         }
 
         internal void RaiseOnKeyStateChange(object sender, System.EventArgs e)
         {
-            if ((this.bf != null))
+            if ((this.keyStateChangeHandler != null))
             {
-                this.bf(sender, e);
+                this.keyStateChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnViewClicked(object sender, _DTX4OLEEvents_ViewClickedEvent e)
         {
-            if ((this.bg != null))
+            if ((this.viewClickedHandler != null))
             {
-                this.bg(sender, e);
+                this.viewClickedHandler(sender, e);
             }
         }
 
         internal void RaiseOnViewWordDblClicked(object sender, _DTX4OLEEvents_ViewWordDblClickedEvent e)
         {
-            if ((this.bh != null))
+            if ((this.viewWordDblClickedHandler != null))
             {
-                this.bh(sender, e);
+                this.viewWordDblClickedHandler(sender, e);
             }
         }
 
         internal void RaiseOnTableCreated(object sender, _DTX4OLEEvents_TableCreatedEvent e)
         {
-            if ((this.bi != null))
+            if ((this.tableCreatedHandler != null))
             {
-                this.bi(sender, e);
+                this.tableCreatedHandler(sender, e);
             }
         }
 
         internal void RaiseOnTableDeleted(object sender, _DTX4OLEEvents_TableDeletedEvent e)
         {
-            if ((this.bj != null))
+            if ((this.tableDeletedHandler != null))
             {
-                this.bj(sender, e);
+                this.tableDeletedHandler(sender, e);
             }
         }
 
         internal void RaiseOnHeaderFooterActivated(object sender, _DTX4OLEEvents_HeaderFooterActivatedEvent e)
         {
-            if ((this.bk != null))
+            if ((this.headerFooterActivatedHandler != null))
             {
-                this.bk(sender, e);
+                this.headerFooterActivatedHandler(sender, e);
             }
         }
 
@@ -902,17 +902,17 @@ namespace AxTx4oleLib
 
         internal void RaiseOnTableOfContentsCreated(object sender, _DTX4OLEEvents_TableOfContentsCreatedEvent e)
         {
-            if ((this.cm != null))
+            if ((this.tableOfContentsCreatedHandler != null))
             {
-                this.cm(sender, e);
+                this.tableOfContentsCreatedHandler(sender, e);
             }
         }
 
         internal void RaiseOnTableOfContentsDeleted(object sender, _DTX4OLEEvents_TableOfContentsDeletedEvent e)
         {
-            if ((this.cn != null))
+            if ((this.tableOfContentsDeletedHandler != null))
             {
-                this.cn(sender, e);
+                this.tableOfContentsDeletedHandler(sender, e);
             }
         }
     }

@@ -8,32 +8,33 @@ namespace AxTx4oleLib
     {
         /// <summary>
         /// The add and remove accessors only combine or remove the handler in the backing delegate
-        /// cm. The control raises the event through that field, so a handler added here is held for
-        /// as long as the control lives, unless it is removed.
+        /// tableOfContentsCreatedHandler. The control raises the event through that field, so a
+        /// handler added here is held for as long as the control lives, unless it is removed.
         /// </summary>
         public event _DTX4OLEEvents_TableOfContentsCreatedEventHandler TableOfContentsCreated
         {
             add
             {
-                cm += value;
+                tableOfContentsCreatedHandler += value;
             }
             remove
             {
-                cm -= value;
+                tableOfContentsCreatedHandler -= value;
             }
         }
         /// <summary>
-        /// This is the same pattern as TableOfContentsCreated, but the backing delegate is cn.
+        /// This is the same pattern as TableOfContentsCreated, but the backing delegate is
+        /// tableOfContentsDeletedHandler.
         /// </summary>
         public event _DTX4OLEEvents_TableOfContentsDeletedEventHandler TableOfContentsDeleted
         {
             add
             {
-                cn += value;
+                tableOfContentsDeletedHandler += value;
             }
             remove
             {
-                cn -= value;
+                tableOfContentsDeletedHandler -= value;
             }
         }
         /// <summary>

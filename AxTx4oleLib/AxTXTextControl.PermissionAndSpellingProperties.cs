@@ -862,9 +862,10 @@ namespace AxTx4oleLib {
         #region Events
 
         /// <summary>
-        /// Callers subscribe and unsubscribe here; the combined handler list lives in the field a.
-        /// Both accessors update that field without a lock, so handlers may be added or removed
-        /// from different threads at the same time and no change is lost.
+        /// Callers subscribe and unsubscribe here; the combined handler list lives in the field
+        /// tableOfContentsEnteredHandler. Both accessors update that field without a lock, so
+        /// handlers may be added or removed from different threads at the same time and no change
+        /// is lost.
         /// </summary>
         public event _DTX4OLEEvents_TableOfContentsEnteredEventHandler TableOfContentsEntered
         {
@@ -872,8 +873,9 @@ namespace AxTx4oleLib {
             {
                 _DTX4OLEEvents_TableOfContentsEnteredEventHandler eventHandler = null;
                 // The loop works from this snapshot of the current list. Another thread may
-                // replace a after this read, and the compare-and-swap below detects that case.
-                eventHandler = this.a;
+                // replace tableOfContentsEnteredHandler after this read, and the compare-and-swap
+                // below detects that case.
+                eventHandler = this.tableOfContentsEnteredHandler;
                 _DTX4OLEEvents_TableOfContentsEnteredEventHandler eventHandler2;
                 do
                 {
@@ -882,10 +884,10 @@ namespace AxTx4oleLib {
                     // When the snapshot is null the result is just value, so the first subscriber
                     // needs no special case.
                     System.Delegate combination = System.Delegate.Combine(eventHandler2, value);
-                    // The combined list is stored only if a still holds the snapshot taken above.
-                    // CompareExchange returns the value it actually found, and that value becomes
-                    // the next snapshot when the swap fails.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DTX4OLEEvents_TableOfContentsEnteredEventHandler>(ref this.a, (_DTX4OLEEvents_TableOfContentsEnteredEventHandler)combination, eventHandler2);
+                    // The combined list is stored only if tableOfContentsEnteredHandler still holds
+                    // the snapshot taken above. CompareExchange returns the value it actually
+                    // found, and that value becomes the next snapshot when the swap fails.
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DTX4OLEEvents_TableOfContentsEnteredEventHandler>(ref this.tableOfContentsEnteredHandler, (_DTX4OLEEvents_TableOfContentsEnteredEventHandler)combination, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -894,16 +896,17 @@ namespace AxTx4oleLib {
                 _DTX4OLEEvents_TableOfContentsEnteredEventHandler eventHandler = null;
                 // Removal follows the same snapshot, compute, compare-and-swap pattern as add. Any
                 // change to one accessor has to be made in the other as well.
-                eventHandler = this.a;
+                eventHandler = this.tableOfContentsEnteredHandler;
                 _DTX4OLEEvents_TableOfContentsEnteredEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     // Delegate.Remove takes out the last occurrence of value. It returns the list
                     // unchanged when value is not present, and it returns null when the last
-                    // handler is removed, which leaves a empty again.
+                    // handler is removed, which leaves tableOfContentsEnteredHandler empty
+                    // again.
                     System.Delegate combination = System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<_DTX4OLEEvents_TableOfContentsEnteredEventHandler>(ref this.a, (_DTX4OLEEvents_TableOfContentsEnteredEventHandler)combination, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DTX4OLEEvents_TableOfContentsEnteredEventHandler>(ref this.tableOfContentsEnteredHandler, (_DTX4OLEEvents_TableOfContentsEnteredEventHandler)combination, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }

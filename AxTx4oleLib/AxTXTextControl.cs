@@ -34,71 +34,71 @@ namespace AxTx4oleLib {
         /// Backing delegates for the public events. Each stays null until a handler is added, so
         /// code that raises one has to check for null first.
         /// </summary>
-        private _DTX4OLEEvents_TableOfContentsEnteredEventHandler a;
+        private _DTX4OLEEvents_TableOfContentsEnteredEventHandler tableOfContentsEnteredHandler;
 
-        private System.EventHandler ag;
+        private System.EventHandler connectToolsHandler;
 
-        private _DTX4OLEEvents_ObjectSetZoomEventHandler ah;
+        private _DTX4OLEEvents_ObjectSetZoomEventHandler objectSetZoomHandler;
 
-        private _DTX4OLEEvents_ObjectGetZoomEventHandler ai;
+        private _DTX4OLEEvents_ObjectGetZoomEventHandler objectGetZoomHandler;
 
-        private _DTX4OLEEvents_ObjectPrintEventHandler aj;
+        private _DTX4OLEEvents_ObjectPrintEventHandler objectPrintHandler;
 
-        private _DTX4OLEEvents_ObjectGetDataEventHandler ak;
+        private _DTX4OLEEvents_ObjectGetDataEventHandler objectGetDataHandler;
 
-        private _DTX4OLEEvents_ObjectSetDataEventHandler al;
+        private _DTX4OLEEvents_ObjectSetDataEventHandler objectSetDataHandler;
 
-        private _DTX4OLEEvents_ObjectGethWndEventHandler am;
+        private _DTX4OLEEvents_ObjectGethWndEventHandler objectGethWndHandler;
 
-        private _DTX4OLEEvents_ObjectScrollOutEventHandler an;
+        private _DTX4OLEEvents_ObjectScrollOutEventHandler objectScrollOutHandler;
 
-        private System.EventHandler ao;
+        private System.EventHandler autoLinkHandler;
 
-        private _DTX4OLEEvents_FieldEnteredEventHandler ap;
+        private _DTX4OLEEvents_FieldEnteredEventHandler fieldEnteredHandler;
 
-        private _DTX4OLEEvents_FieldLeftEventHandler aq;
+        private _DTX4OLEEvents_FieldLeftEventHandler fieldLeftHandler;
 
-        private System.EventHandler ar;
+        private System.EventHandler hExpandHandler;
 
-        private System.EventHandler at;
+        private System.EventHandler vExpandHandler;
 
-        private System.EventHandler au;
+        private System.EventHandler zoomedHandler;
 
-        private System.EventHandler av;
+        private System.EventHandler charFormatChangeHandler;
 
-        private System.EventHandler aw;
+        private System.EventHandler pageFormatChangeHandler;
 
-        private System.EventHandler ax;
+        private System.EventHandler paragraphChangeHandler;
 
-        private System.EventHandler ay;
+        private System.EventHandler paragraphFormatChangeHandler;
 
-        private System.EventHandler az;
+        private System.EventHandler caretOutHandler;
 
-        private System.EventHandler ba;
+        private System.EventHandler caretOutLeftHandler;
 
-        private System.EventHandler bb;
+        private System.EventHandler caretOutTopHandler;
 
-        private System.EventHandler bc;
+        private System.EventHandler caretOutRightHandler;
 
-        private System.EventHandler bd;
+        private System.EventHandler caretOutBottomHandler;
 
-        private System.EventHandler be;
+        private System.EventHandler autoScrollHandler;
 
-        private System.EventHandler bf;
+        private System.EventHandler keyStateChangeHandler;
 
-        private _DTX4OLEEvents_ViewClickedEventHandler bg;
+        private _DTX4OLEEvents_ViewClickedEventHandler viewClickedHandler;
 
-        private _DTX4OLEEvents_ViewWordDblClickedEventHandler bh;
+        private _DTX4OLEEvents_ViewWordDblClickedEventHandler viewWordDblClickedHandler;
 
-        private _DTX4OLEEvents_TableCreatedEventHandler bi;
+        private _DTX4OLEEvents_TableCreatedEventHandler tableCreatedHandler;
 
-        private _DTX4OLEEvents_TableDeletedEventHandler bj;
+        private _DTX4OLEEvents_TableDeletedEventHandler tableDeletedHandler;
 
-        private _DTX4OLEEvents_HeaderFooterActivatedEventHandler bk;
+        private _DTX4OLEEvents_HeaderFooterActivatedEventHandler headerFooterActivatedHandler;
 
-        private _DTX4OLEEvents_TableOfContentsCreatedEventHandler cm;
+        private _DTX4OLEEvents_TableOfContentsCreatedEventHandler tableOfContentsCreatedHandler;
 
-        private _DTX4OLEEvents_TableOfContentsDeletedEventHandler cn;
+        private _DTX4OLEEvents_TableOfContentsDeletedEventHandler tableOfContentsDeletedHandler;
         /// <summary>
         /// This GUID string must match the ClsidAttribute on the class, because AxHost creates the
         /// ActiveX instance from this string.
