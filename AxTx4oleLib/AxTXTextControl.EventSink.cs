@@ -52,8 +52,7 @@ namespace AxTx4oleLib
             // Invoke wraps any exception from the control in TargetInvocationException, while the
             // three-argument overload lets it surface directly. The cast unboxes the result and
             // throws InvalidCastException if the returned object is not an int.
-            int RetVal = (int)m.Invoke(this.ocx, p);
-            return RetVal;
+            return (int)m.Invoke(this.ocx, p);
         }
 
         /// <summary>
@@ -66,8 +65,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Find", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int RetVal = this.ocx.Find(findWhat, start, options);
-            return RetVal;
+            return this.ocx.Find(findWhat, start, options);
         }
 
         /// <summary>
@@ -81,8 +79,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short RetVal = this.ocx.TableNext(enumerationNumber, ref tableId);
-            return RetVal;
+            return this.ocx.TableNext(enumerationNumber, ref tableId);
         }
 
         /// <summary>
@@ -95,8 +92,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TableCellStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int RetVal = this.ocx.get_TableCellStart(tableId, row, column);
-            return RetVal;
+            return this.ocx.get_TableCellStart(tableId, row, column);
         }
 
         /// <summary>
@@ -108,8 +104,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TableCellLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int RetVal = this.ocx.get_TableCellLength(tableId, row, column);
-            return RetVal;
+            return this.ocx.get_TableCellLength(tableId, row, column);
         }
 
         /// <summary>
@@ -122,8 +117,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderFooterActivate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool RetVal = this.ocx.HeaderFooterActivate(headerFooter);
-            return RetVal;
+            return this.ocx.HeaderFooterActivate(headerFooter);
         }
 
         public virtual bool HeaderFooterSelect(Tx4oleLib.HeaderFooterConstants headerFooter)
@@ -132,8 +126,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderFooterSelect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool RetVal = this.ocx.HeaderFooterSelect(headerFooter);
-            return RetVal;
+            return this.ocx.HeaderFooterSelect(headerFooter);
         }
 
         /// <summary>
@@ -146,8 +139,7 @@ namespace AxTx4oleLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_HeaderFooterPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int RetVal = this.ocx.get_HeaderFooterPosition(headerFooter);
-            return RetVal;
+            return this.ocx.get_HeaderFooterPosition(headerFooter);
         }
 
         protected override void CreateSink()

@@ -49,8 +49,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_SectionStart", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.get_SectionStart(number);
-            return retVal;
+            return ocx.get_SectionStart(number);
         }
         public virtual int get_SectionLength(System.Int32 number)
         {
@@ -58,8 +57,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_SectionLength", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.get_SectionLength(number);
-            return retVal;
+            return ocx.get_SectionLength(number);
         }
         public virtual System.Boolean SectionSelect(System.Int32 number)
         {
@@ -67,8 +65,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("SectionSelect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.SectionSelect(number);
-            return retVal;
+            return ocx.SectionSelect(number);
         }
         public virtual bool Paste(System.Int16 format)
         {
@@ -76,8 +73,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("Paste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Paste(format);
-            return retVal;
+            return ocx.Paste(format);
         }
         public virtual int Append(System.String fileName)
         {
@@ -100,9 +96,7 @@ namespace AxTx4oleLib
             // TargetInvocationException, unlike the direct overload, where it propagates
             // unwrapped. The cast to int assumes the component always returns a boxed integer
             // here; a null or other type would throw.
-            int retVal = (int)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (int)methodInfo.Invoke(ocx, paramsArray);
         }
         /// <summary>
         /// This full overload passes the caller's objects straight through, so the caller can pass
@@ -114,8 +108,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("Append", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Append(fileName, offset, format, appendSettings);
-            return retVal;
+            return ocx.Append(fileName, offset, format, appendSettings);
         }
         public virtual bool AppendFromMemory(System.Object dataBuffer)
         {
@@ -132,9 +125,7 @@ namespace AxTx4oleLib
             // As with Append, exceptions from the component surface as TargetInvocationException
             // on this path only, and the unboxing cast to bool fails if the result is not a
             // boolean.
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool AppendFromMemory(System.Object dataBuffer,  System.Object format,  System.Object appendSettings)
         {
@@ -142,8 +133,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("AppendFromMemory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.AppendFromMemory(dataBuffer, format, appendSettings);
-            return retVal;
+            return ocx.AppendFromMemory(dataBuffer, format, appendSettings);
         }
         /// <summary>
         /// The result is returned as an untyped object exactly as the component gives it; callers
@@ -155,8 +145,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCharRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = ocx.GetCharRect(@char);
-            return retVal;
+            return ocx.GetCharRect(@char);
         }
         public virtual System.Object GetCaretRect()
         {
@@ -164,8 +153,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCaretRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = ocx.GetCaretRect();
-            return retVal;
+            return ocx.GetCaretRect();
         }
         public virtual bool ParagraphSelect(System.Int32 number)
         {
@@ -173,8 +161,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("ParagraphSelect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.ParagraphSelect(number);
-            return retVal;
+            return ocx.ParagraphSelect(number);
         }
         public virtual void InsertSymbolDialog()
         {
@@ -190,8 +177,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("Zoom", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.Zoom(zoomOption);
-            return retVal;
+            return ocx.Zoom(zoomOption);
         }
         public virtual int EditableRegionInsert(System.String userName)
         {
@@ -207,9 +193,7 @@ namespace AxTx4oleLib
             System.Reflection.MethodInfo methodInfo = type.GetMethod("EditableRegionInsert");
             // The returned int is whatever the component reports for the new region; the same
             // value is what the region methods below take as regionId.
-            int retVal = (int)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (int)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual int EditableRegionInsert(System.String userName,  System.Object userId,  System.Object highLightColor,  System.Object alphaHighLight)
         {
@@ -217,8 +201,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("EditableRegionInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.EditableRegionInsert(userName, userId, highLightColor, alphaHighLight);
-            return retVal;
+            return ocx.EditableRegionInsert(userName, userId, highLightColor, alphaHighLight);
         }
         public virtual bool EditableRegionDelete(System.Int32 regionId)
         {
@@ -226,8 +209,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("EditableRegionDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.EditableRegionDelete(regionId);
-            return retVal;
+            return ocx.EditableRegionDelete(regionId);
         }
         public virtual bool EditableRegionGoto(System.Int32 regionId)
         {
@@ -235,8 +217,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("EditableRegionGoto", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.EditableRegionGoto(regionId);
-            return retVal;
+            return ocx.EditableRegionGoto(regionId);
         }
         /// <summary>
         /// The get_/set_ pairs expose indexed properties of the component as separate methods
@@ -249,8 +230,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_EditableRegionUserName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_EditableRegionUserName(regionId);
-            return retVal;
+            return ocx.get_EditableRegionUserName(regionId);
         }
         public virtual void set_EditableRegionUserName(System.Int32 regionId, System.String param0)
         {
@@ -266,8 +246,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_EditableRegionUserId", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.get_EditableRegionUserId(regionId);
-            return retVal;
+            return ocx.get_EditableRegionUserId(regionId);
         }
         public virtual void set_EditableRegionUserId(System.Int32 regionId, System.Int32 param0)
         {
@@ -287,8 +266,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("TrackedChangeNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.TrackedChangeNext(trackedChangeId);
-            return retVal;
+            return ocx.TrackedChangeNext(trackedChangeId);
         }
         public virtual System.String get_TrackedChangeUserName(System.Int32 trackedChangeId)
         {
@@ -296,8 +274,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TrackedChangeUserName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_TrackedChangeUserName(trackedChangeId);
-            return retVal;
+            return ocx.get_TrackedChangeUserName(trackedChangeId);
         }
         public virtual bool TrackedChangeDelete(System.Int32 trackedChangeId, System.Boolean accept)
         {
@@ -305,8 +282,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("TrackedChangeDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.TrackedChangeDelete(trackedChangeId, accept);
-            return retVal;
+            return ocx.TrackedChangeDelete(trackedChangeId, accept);
         }
         public virtual short get_TrackedChangeKind(System.Int32 trackedChangeId)
         {
@@ -314,8 +290,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TrackedChangeKind", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.get_TrackedChangeKind(trackedChangeId);
-            return retVal;
+            return ocx.get_TrackedChangeKind(trackedChangeId);
         }
         public virtual int get_TrackedChangeStart(System.Int32 trackedChangeId)
         {
@@ -323,8 +298,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TrackedChangeStart", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.get_TrackedChangeStart(trackedChangeId);
-            return retVal;
+            return ocx.get_TrackedChangeStart(trackedChangeId);
         }
         public virtual int get_TrackedChangeEnd(System.Int32 trackedChangeId)
         {
@@ -332,8 +306,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TrackedChangeEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.get_TrackedChangeEnd(trackedChangeId);
-            return retVal;
+            return ocx.get_TrackedChangeEnd(trackedChangeId);
         }
         /// <summary>
         /// The time comes back as an untyped object; any conversion to DateTime is left to the
@@ -345,8 +318,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TrackedChangeTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = ocx.get_TrackedChangeTime(trackedChangeId);
-            return retVal;
+            return ocx.get_TrackedChangeTime(trackedChangeId);
         }
         /// <summary>
         /// tableId, row and column are Int16, so indexes above 32767 cannot be passed through this
@@ -358,8 +330,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TableCellFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_TableCellFormula(tableId, row, column);
-            return retVal;
+            return ocx.get_TableCellFormula(tableId, row, column);
         }
         public virtual void set_TableCellFormula(System.Int16 tableId,  System.Int16 row,  System.Int16 column,  System.String param0)
         {
@@ -375,8 +346,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TableCellNumberFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_TableCellNumberFormat(tableId, row, column);
-            return retVal;
+            return ocx.get_TableCellNumberFormat(tableId, row, column);
         }
         public virtual void set_TableCellNumberFormat(System.Int16 tableId,  System.Int16 row,  System.Int16 column,  System.String param0)
         {
@@ -392,8 +362,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TableCellTextType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Tx4oleLib.TextTypeConstants retVal = ocx.get_TableCellTextType(tableId, row, column);
-            return retVal;
+            return ocx.get_TableCellTextType(tableId, row, column);
         }
         public virtual void set_TableCellTextType(System.Int16 tableId,  System.Int16 row,  System.Int16 column,  Tx4oleLib.TextTypeConstants param0)
         {
@@ -430,8 +399,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FieldHighlightTransparency", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.get_FieldHighlightTransparency(fieldId);
-            return retVal;
+            return ocx.get_FieldHighlightTransparency(fieldId);
         }
         public virtual void set_FieldHighlightTransparency(System.Int16 fieldId, short param0)
         {
@@ -447,8 +415,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FieldHighlightMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Tx4oleLib.HighlightModeConstants retVal = ocx.get_FieldHighlightMode(fieldId);
-            return retVal;
+            return ocx.get_FieldHighlightMode(fieldId);
         }
         public virtual void set_FieldHighlightMode(System.Int16 fieldId, Tx4oleLib.HighlightModeConstants param0)
         {
@@ -469,9 +436,7 @@ namespace AxTx4oleLib
             object[] paramsArray = new object[] { fieldText,  Type.Missing};
             Type type = typeof(Tx4oleLib._DTX4OLE);
             System.Reflection.MethodInfo methodInfo = type.GetMethod("FormTextFieldInsert");
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool FormTextFieldInsert(System.String fieldText,  System.Object emptyWidth)
         {
@@ -479,8 +444,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("FormTextFieldInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.FormTextFieldInsert(fieldText, emptyWidth);
-            return retVal;
+            return ocx.FormTextFieldInsert(fieldText, emptyWidth);
         }
         public virtual bool FormCheckBoxInsert(System.Boolean isChecked)
         {
@@ -493,9 +457,7 @@ namespace AxTx4oleLib
             object[] paramsArray = new object[] { isChecked,  Type.Missing,  Type.Missing};
             Type type = typeof(Tx4oleLib._DTX4OLE);
             System.Reflection.MethodInfo methodInfo = type.GetMethod("FormCheckBoxInsert");
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool FormCheckBoxInsert(System.Boolean isChecked,  System.Object checkedChar,  System.Object uncheckedChar)
         {
@@ -503,8 +465,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("FormCheckBoxInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.FormCheckBoxInsert(isChecked, checkedChar, uncheckedChar);
-            return retVal;
+            return ocx.FormCheckBoxInsert(isChecked, checkedChar, uncheckedChar);
         }
         public virtual bool FormComboBoxInsert(System.String fieldText,  System.String items,  System.Boolean showDropDownArrow)
         {
@@ -518,9 +479,7 @@ namespace AxTx4oleLib
             object[] paramsArray = new object[] { fieldText,  items,  showDropDownArrow,  Type.Missing};
             Type type = typeof(Tx4oleLib._DTX4OLE);
             System.Reflection.MethodInfo methodInfo = type.GetMethod("FormComboBoxInsert");
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool FormComboBoxInsert(System.String fieldText,  System.String items,  System.Boolean showDropDownArrow,  System.Object emptyWidth)
         {
@@ -528,8 +487,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("FormComboBoxInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.FormComboBoxInsert(fieldText, items, showDropDownArrow, emptyWidth);
-            return retVal;
+            return ocx.FormComboBoxInsert(fieldText, items, showDropDownArrow, emptyWidth);
         }
         public virtual bool FormDropDownListInsert(System.String items,  System.Int16 selectedIndex,  System.Boolean showDropDownArrow)
         {
@@ -542,9 +500,7 @@ namespace AxTx4oleLib
             object[] paramsArray = new object[] { items,  selectedIndex,  showDropDownArrow,  Type.Missing};
             Type type = typeof(Tx4oleLib._DTX4OLE);
             System.Reflection.MethodInfo methodInfo = type.GetMethod("FormDropDownListInsert");
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool FormDropDownListInsert(System.String items,  System.Int16 selectedIndex,  System.Boolean showDropDownArrow,  System.Object emptyWidth)
         {
@@ -552,8 +508,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("FormDropDownListInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.FormDropDownListInsert(items, selectedIndex, showDropDownArrow, emptyWidth);
-            return retVal;
+            return ocx.FormDropDownListInsert(items, selectedIndex, showDropDownArrow, emptyWidth);
         }
         public virtual bool FormDateFieldInsert(System.Object date,  System.Boolean showDateControl)
         {
@@ -566,9 +521,7 @@ namespace AxTx4oleLib
             object[] paramsArray = new object[] { date,  showDateControl,  Type.Missing,  Type.Missing};
             Type type = typeof(Tx4oleLib._DTX4OLE);
             System.Reflection.MethodInfo methodInfo = type.GetMethod("FormDateFieldInsert");
-            bool retVal = (bool)methodInfo.Invoke(ocx, paramsArray);
-
-            return retVal;
+            return (bool)methodInfo.Invoke(ocx, paramsArray);
         }
         public virtual bool FormDateFieldInsert(System.Object date,  System.Boolean showDateControl,  System.Object emptyWidth,  System.Object format)
         {
@@ -576,8 +529,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("FormDateFieldInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.FormDateFieldInsert(date, showDateControl, emptyWidth, format);
-            return retVal;
+            return ocx.FormDateFieldInsert(date, showDateControl, emptyWidth, format);
         }
         public virtual System.String get_FormFieldItems(System.Int16 fieldId)
         {
@@ -585,8 +537,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldItems", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_FormFieldItems(fieldId);
-            return retVal;
+            return ocx.get_FormFieldItems(fieldId);
         }
         public virtual void set_FormFieldItems(System.Int16 fieldId, System.String param0)
         {
@@ -602,8 +553,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldEmptyWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.get_FormFieldEmptyWidth(fieldId);
-            return retVal;
+            return ocx.get_FormFieldEmptyWidth(fieldId);
         }
         public virtual void set_FormFieldEmptyWidth(System.Int16 fieldId, short param0)
         {
@@ -623,8 +573,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldDate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = ocx.get_FormFieldDate(fieldId);
-            return retVal;
+            return ocx.get_FormFieldDate(fieldId);
         }
         public virtual void set_FormFieldDate(System.Int16 fieldId, System.Object param0)
         {
@@ -640,8 +589,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldDateFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_FormFieldDateFormat(fieldId);
-            return retVal;
+            return ocx.get_FormFieldDateFormat(fieldId);
         }
         public virtual void set_FormFieldDateFormat(System.Int16 fieldId, System.String param0)
         {
@@ -657,8 +605,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldDateFormats", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_FormFieldDateFormats(fieldId);
-            return retVal;
+            return ocx.get_FormFieldDateFormats(fieldId);
         }
         /// <summary>
         /// Checked and unchecked characters are single Int16 character codes, while the plural
@@ -670,8 +617,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldCheckedChar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.get_FormFieldCheckedChar(fieldId);
-            return retVal;
+            return ocx.get_FormFieldCheckedChar(fieldId);
         }
         public virtual void set_FormFieldCheckedChar(System.Int16 fieldId, short param0)
         {
@@ -687,8 +633,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldUncheckedChar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = ocx.get_FormFieldUncheckedChar(fieldId);
-            return retVal;
+            return ocx.get_FormFieldUncheckedChar(fieldId);
         }
         public virtual void set_FormFieldUncheckedChar(System.Int16 fieldId, short param0)
         {
@@ -704,8 +649,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldCheckedChars", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_FormFieldCheckedChars(fieldId);
-            return retVal;
+            return ocx.get_FormFieldCheckedChars(fieldId);
         }
         public virtual System.String get_FormFieldUncheckedChars(System.Int16 fieldId)
         {
@@ -713,8 +657,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_FormFieldUncheckedChars", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.get_FormFieldUncheckedChars(fieldId);
-            return retVal;
+            return ocx.get_FormFieldUncheckedChars(fieldId);
         }
         /// <summary>
         /// The returned int is the target id that TargetDelete expects.
@@ -725,8 +668,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("TargetInsert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.TargetInsert(targetName, deleteable);
-            return retVal;
+            return ocx.TargetInsert(targetName, deleteable);
         }
         public virtual System.Boolean TargetDelete(System.Int32 targetId)
         {
@@ -734,8 +676,7 @@ namespace AxTx4oleLib
             {
                 throw new AxHost.InvalidActiveXStateException("TargetDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ocx.TargetDelete(targetId);
-            return retVal;
+            return ocx.TargetDelete(targetId);
         }
     }
 

@@ -17,8 +17,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TargetGoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TargetGoto(targetIdOrName);
-            return returnValue;
+            return this.ocx.TargetGoto(targetIdOrName);
         }
 
         /// <summary>
@@ -29,8 +28,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.get_TargetData(targetId);
-            return returnValue;
+            return this.ocx.get_TargetData(targetId);
         }
 
         public virtual void set_TargetData(int targetId, object param0) {
@@ -44,8 +42,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetDeleteable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_TargetDeleteable(targetId);
-            return returnValue;
+            return this.ocx.get_TargetDeleteable(targetId);
         }
 
         public virtual void set_TargetDeleteable(int targetId, bool param0) {
@@ -63,16 +60,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TargetNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.TargetNext(targetId);
-            return returnValue;
+            return this.ocx.TargetNext(targetId);
         }
 
         public virtual string get_TargetName(int targetId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_TargetName(targetId);
-            return returnValue;
+            return this.ocx.get_TargetName(targetId);
         }
 
         public virtual void set_TargetName(int targetId, string param0) {
@@ -86,8 +81,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.get_TargetStart(targetId);
-            return returnValue;
+            return this.ocx.get_TargetStart(targetId);
         }
 
         /// <summary>
@@ -98,32 +92,28 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.get_TargetPos(targetId);
-            return returnValue;
+            return this.ocx.get_TargetPos(targetId);
         }
 
         public virtual int TableOfContentsDialog() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableOfContentsDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.TableOfContentsDialog();
-            return returnValue;
+            return this.ocx.TableOfContentsDialog();
         }
 
         public virtual bool TableOfContentsUpdate(int tOCId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableOfContentsUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableOfContentsUpdate(tOCId);
-            return returnValue;
+            return this.ocx.TableOfContentsUpdate(tOCId);
         }
 
         public virtual bool TableOfContentsDelete(int tOCId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableOfContentsDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableOfContentsDelete(tOCId);
-            return returnValue;
+            return this.ocx.TableOfContentsDelete(tOCId);
         }
 
         public virtual void AboutBox() {
@@ -148,8 +138,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FieldTypeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.get_FieldTypeData(fieldId);
-            return returnValue;
+            return this.ocx.get_FieldTypeData(fieldId);
         }
 
         public virtual void set_FieldTypeData(short fieldId, object param0) {
@@ -167,16 +156,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldGoto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FieldGoto(fieldType, fieldId);
-            return returnValue;
+            return this.ocx.FieldGoto(fieldType, fieldId);
         }
 
         public virtual Tx4oleLib.FieldTypeConstants get_FieldType(short fieldId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FieldType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Tx4oleLib.FieldTypeConstants returnValue = this.ocx.get_FieldType(fieldId);
-            return returnValue;
+            return this.ocx.get_FieldType(fieldId);
         }
 
         public virtual void set_FieldType(short fieldId, Tx4oleLib.FieldTypeConstants param0) {
@@ -190,16 +177,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetContents", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ResetContents();
-            return returnValue;
+            return this.ocx.ResetContents();
         }
 
         public virtual int InputPosFromPoint(int x, int y) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputPosFromPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.InputPosFromPoint(x, y);
-            return returnValue;
+            return this.ocx.InputPosFromPoint(x, y);
         }
 
         /// <summary>
@@ -217,8 +202,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BulletAttribute", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.get_BulletAttribute(attribute);
-            return returnValue;
+            return this.ocx.get_BulletAttribute(attribute);
         }
 
         public virtual void set_BulletAttribute(Tx4oleLib.BulletConstants attribute, object param0) {
@@ -232,8 +216,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NumberingAttribute", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.get_NumberingAttribute(attribute);
-            return returnValue;
+            return this.ocx.get_NumberingAttribute(attribute);
         }
 
         public virtual void set_NumberingAttribute(Tx4oleLib.NumberingConstants attribute, object param0) {
@@ -247,8 +230,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ListAttrDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ListAttrDialog();
-            return returnValue;
+            return this.ocx.ListAttrDialog();
         }
 
         /// <summary>
@@ -279,8 +261,7 @@ namespace AxTx4oleLib {
 			// TargetInvocationException. Callers of this overload therefore see a different
 			// exception type than callers of the three-argument overload, which calls the
 			// interface directly.
-			object returnObject0 = methodReference0.Invoke(this.ocx, paramsArray0);
-			return returnObject0;
+			return methodReference0.Invoke(this.ocx, paramsArray0);
         }
 
         public virtual object SaveToMemoryBuffer(object dataBuffer, object format, object curSelection) {
@@ -289,16 +270,14 @@ namespace AxTx4oleLib {
             }
             // Passes all three VARIANT arguments through unchanged, so a caller who supplies
             // Missing.Value here gets the same defaults as the one-argument overload.
-            object returnValue = this.ocx.SaveToMemoryBuffer(dataBuffer, format, curSelection);
-            return returnValue;
+            return this.ocx.SaveToMemoryBuffer(dataBuffer, format, curSelection);
         }
 
         public virtual bool TableDeleteColumn() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableDeleteColumn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableDeleteColumn();
-            return returnValue;
+            return this.ocx.TableDeleteColumn();
         }
 
         /// <summary>
@@ -308,40 +287,35 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableInsertLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableInsertLines(position, lines);
-            return returnValue;
+            return this.ocx.TableInsertLines(position, lines);
         }
 
         public virtual bool TableInsertColumn(Tx4oleLib.TableInsertConstants position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableInsertColumn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableInsertColumn(position);
-            return returnValue;
+            return this.ocx.TableInsertColumn(position);
         }
 
         public virtual int GetBaseLinePos(int line) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBaseLinePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetBaseLinePos(line);
-            return returnValue;
+            return this.ocx.GetBaseLinePos(line);
         }
 
         public virtual int GetCharFromLine(int line) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCharFromLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCharFromLine(line);
-            return returnValue;
+            return this.ocx.GetCharFromLine(line);
         }
 
         public virtual int GetLineCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLineCount();
-            return returnValue;
+            return this.ocx.GetLineCount();
         }
 
         /// <summary>
@@ -352,16 +326,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineFromChar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLineFromChar(@char);
-            return returnValue;
+            return this.ocx.GetLineFromChar(@char);
         }
 
         public virtual int GetLineFromPoint(int x, int y) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineFromPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLineFromPoint(x, y);
-            return returnValue;
+            return this.ocx.GetLineFromPoint(x, y);
         }
 
         /// <summary>
@@ -372,24 +344,21 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetLineRect(line);
-            return returnValue;
+            return this.ocx.GetLineRect(line);
         }
 
         public virtual object GetTextExtent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextExtent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetTextExtent();
-            return returnValue;
+            return this.ocx.GetTextExtent();
         }
 
         public virtual short get_CaretWidth(short caret) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CaretWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_CaretWidth(caret);
-            return returnValue;
+            return this.ocx.get_CaretWidth(caret);
         }
 
         public virtual void set_CaretWidth(short caret, short param0) {
@@ -403,40 +372,35 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TabDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TabDialog();
-            return returnValue;
+            return this.ocx.TabDialog();
         }
 
         public virtual bool StyleDialog() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StyleDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StyleDialog();
-            return returnValue;
+            return this.ocx.StyleDialog();
         }
 
         public virtual object XMLElements(string elementName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XMLElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.XMLElements(elementName);
-            return returnValue;
+            return this.ocx.XMLElements(elementName);
         }
 
         public virtual bool EnableAutomationServer() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableAutomationServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EnableAutomationServer();
-            return returnValue;
+            return this.ocx.EnableAutomationServer();
         }
 
         public virtual bool TableSplit(Tx4oleLib.TableInsertConstants position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableSplit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TableSplit(position);
-            return returnValue;
+            return this.ocx.TableSplit(position);
         }
 
         /// <summary>
@@ -448,24 +412,21 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TableNestedLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.get_TableNestedLevel(tableId);
-            return returnValue;
+            return this.ocx.get_TableNestedLevel(tableId);
         }
 
         public virtual short TableGetOuter(short tableId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableGetOuter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.TableGetOuter(tableId);
-            return returnValue;
+            return this.ocx.TableGetOuter(tableId);
         }
 
         public virtual short TableGetOuterMost(short tableId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TableGetOuterMost", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.TableGetOuterMost(tableId);
-            return returnValue;
+            return this.ocx.TableGetOuterMost(tableId);
         }
 
         /// <summary>
@@ -535,9 +496,8 @@ namespace AxTx4oleLib {
             }
             // The explicit kindOfObject overload calls the interface directly, so exceptions from
             // the control propagate without reflection wrapping.
-            short returnValue = this.ocx.ObjectInsert(objectType, fileName, textPos, alignment, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, 
+            return this.ocx.ObjectInsert(objectType, fileName, textPos, alignment, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, 
                     distanceR, distanceB, kindOfObject);
-            return returnValue;
         }
 
         /// <summary>
@@ -548,8 +508,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextFrameInsertAsChar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.TextFrameInsertAsChar(textPos, width, height);
-            return returnValue;
+            return this.ocx.TextFrameInsertAsChar(textPos, width, height);
         }
 
         /// <summary>
@@ -560,8 +519,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextFrameInsertFixed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.TextFrameInsertFixed(pageNo, posX, posY, width, height, textflow, distL, distT, distR, distB);
-            return returnValue;
+            return this.ocx.TextFrameInsertFixed(pageNo, posX, posY, width, height, textflow, distL, distT, distR, distB);
         }
 
         /// <summary>
@@ -572,8 +530,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextFrameInsert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.TextFrameInsert(textPos, alignment, posX, posY, width, height, textflow, distL, distT, distR, distB);
-            return returnValue;
+            return this.ocx.TextFrameInsert(textPos, alignment, posX, posY, width, height, textflow, distL, distT, distR, distB);
         }
 
         public virtual bool ObjectAttrDialog() {
@@ -599,16 +556,14 @@ namespace AxTx4oleLib {
             }
             // The activeTab VARIANT goes through as given. Passing Missing.Value here behaves like
             // the parameterless overload, apart from how exceptions are wrapped.
-            bool returnValue = this.ocx.ObjectAttrDialog(activeTab);
-            return returnValue;
+            return this.ocx.ObjectAttrDialog(activeTab);
         }
 
         public virtual bool TextFrameSelect(short textFrameId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextFrameSelect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TextFrameSelect(textFrameId);
-            return returnValue;
+            return this.ocx.TextFrameSelect(textFrameId);
         }
 
         /// <summary>
@@ -619,16 +574,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ObjectGetSelected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ObjectGetSelected(objectKind);
-            return returnValue;
+            return this.ocx.ObjectGetSelected(objectKind);
         }
 
         public virtual short get_TextFrameInternalMargin(short index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextFrameInternalMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_TextFrameInternalMargin(index);
-            return returnValue;
+            return this.ocx.get_TextFrameInternalMargin(index);
         }
 
         public virtual void set_TextFrameInternalMargin(short index, short param0) {
@@ -646,57 +599,50 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageInsert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ImageInsert(fileName, textPos, alignment, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, distanceR, 
+            return this.ocx.ImageInsert(fileName, textPos, alignment, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, distanceR, 
                     distanceB);
-            return returnValue;
         }
 
         public virtual short ImageInsertAsChar(string fileName, int textPos, short scaleX, short scaleY) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageInsertAsChar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ImageInsertAsChar(fileName, textPos, scaleX, scaleY);
-            return returnValue;
+            return this.ocx.ImageInsertAsChar(fileName, textPos, scaleX, scaleY);
         }
 
         public virtual short ImageInsertFixed(string fileName, int pageNo, int posX, int posY, short scaleX, short scaleY, short textflow, short distanceL, short distanceT, short distanceR, short distanceB) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageInsertFixed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ImageInsertFixed(fileName, pageNo, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, distanceR, distanceB);
-            return returnValue;
+            return this.ocx.ImageInsertFixed(fileName, pageNo, posX, posY, scaleX, scaleY, textflow, distanceL, distanceT, distanceR, distanceB);
         }
 
         public virtual bool FieldSetInputPos(Tx4oleLib.FieldInputPositionConstants fieldInputPosition) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldSetInputPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FieldSetInputPos(fieldInputPosition);
-            return returnValue;
+            return this.ocx.FieldSetInputPos(fieldInputPosition);
         }
 
         public virtual bool SectionInsert(Tx4oleLib.SectionBreakKindConstants breakKind, int textPos) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SectionInsert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SectionInsert(breakKind, textPos);
-            return returnValue;
+            return this.ocx.SectionInsert(breakKind, textPos);
         }
 
         public virtual bool SectionFormatDialog(short activeTab) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SectionFormatDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SectionFormatDialog(activeTab);
-            return returnValue;
+            return this.ocx.SectionFormatDialog(activeTab);
         }
 
         public virtual bool get_HeaderFooterConnectedToPrevious(Tx4oleLib.HeaderFooterConstants headerFooter) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_HeaderFooterConnectedToPrevious", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.get_HeaderFooterConnectedToPrevious(headerFooter);
-            return returnValue;
+            return this.ocx.get_HeaderFooterConnectedToPrevious(headerFooter);
         }
 
         public virtual void set_HeaderFooterConnectedToPrevious(Tx4oleLib.HeaderFooterConstants headerFooter, bool param0) {
@@ -714,16 +660,14 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ObjectGetFromName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ObjectGetFromName(objectName);
-            return returnValue;
+            return this.ocx.ObjectGetFromName(objectName);
         }
 
         public virtual short ObjectGetFromUserId(int objectUserId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ObjectGetFromUserId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.ObjectGetFromUserId(objectUserId);
-            return returnValue;
+            return this.ocx.ObjectGetFromUserId(objectUserId);
         }
 
         /// <summary>
@@ -757,32 +701,28 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GrowFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GrowFont();
-            return returnValue;
+            return this.ocx.GrowFont();
         }
 
         public virtual bool ShrinkFont() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShrinkFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShrinkFont();
-            return returnValue;
+            return this.ocx.ShrinkFont();
         }
 
         public virtual bool IncreaseIndent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IncreaseIndent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IncreaseIndent();
-            return returnValue;
+            return this.ocx.IncreaseIndent();
         }
 
         public virtual bool DecreaseIndent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecreaseIndent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.DecreaseIndent();
-            return returnValue;
+            return this.ocx.DecreaseIndent();
         }
 
         /// <summary>
@@ -793,8 +733,7 @@ namespace AxTx4oleLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MisspelledWordStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.get_MisspelledWordStart(number);
-            return returnValue;
+            return this.ocx.get_MisspelledWordStart(number);
         }
     }
 }
