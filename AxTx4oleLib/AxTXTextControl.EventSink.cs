@@ -40,7 +40,6 @@ namespace AxTx4oleLib
             paramsArray[0] = findWhat;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] p = paramsArray;
             System.Type t;
             System.Reflection.MethodInfo m;
 
@@ -52,7 +51,7 @@ namespace AxTx4oleLib
             // Invoke wraps any exception from the control in TargetInvocationException, while the
             // three-argument overload lets it surface directly. The cast unboxes the result and
             // throws InvalidCastException if the returned object is not an int.
-            return (int)m.Invoke(this.ocx, p);
+            return (int)m.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>

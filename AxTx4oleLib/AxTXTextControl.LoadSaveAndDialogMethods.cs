@@ -111,13 +111,12 @@ namespace AxTx4oleLib {
             // order; the single entry stands for tableId.
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
             // GetMethod looks up by name alone and throws AmbiguousMatchException if the interface
             // has more than one member of this name. Errors raised by the component arrive wrapped
             // in TargetInvocationException here, whereas the one-argument overload lets them
             // through unwrapped.
-            object varResult = targetType_InvokeMember.GetMethod("TableInsertDialog").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("TableInsertDialog").Invoke(this.ocx, paramsArray);
             // Unboxing needs the result to be exactly a boxed short. Any other boxed type throws
             // InvalidCastException, and a null result throws NullReferenceException.
             return ((short)(varResult));
@@ -239,9 +238,8 @@ namespace AxTx4oleLib {
             }
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("ParagraphDialog").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("ParagraphDialog").Invoke(this.ocx, paramsArray);
             return ((bool)(varResult));
         }
 
@@ -309,9 +307,8 @@ namespace AxTx4oleLib {
             object[] paramsArray = new object[] {
                     fileName,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("RTFImport").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("RTFImport").Invoke(this.ocx, paramsArray);
             return ((bool)(varResult));
         }
 
@@ -375,9 +372,8 @@ namespace AxTx4oleLib {
                     imageDisplayMode,
                     imageSaveMode,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("ObjectInsertAsChar").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("ObjectInsertAsChar").Invoke(this.ocx, paramsArray);
             return ((short)(varResult));
         }
 
@@ -414,9 +410,8 @@ namespace AxTx4oleLib {
                     distanceR,
                     distanceB,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("ObjectInsertFixed").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("ObjectInsertFixed").Invoke(this.ocx, paramsArray);
             return ((short)(varResult));
         }
 
@@ -440,9 +435,8 @@ namespace AxTx4oleLib {
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("Load").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("Load").Invoke(this.ocx, paramsArray);
             return ((int)(varResult));
         }
 
@@ -470,9 +464,8 @@ namespace AxTx4oleLib {
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("Save").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("Save").Invoke(this.ocx, paramsArray);
             return ((int)(varResult));
         }
 
@@ -542,9 +535,8 @@ namespace AxTx4oleLib {
                     columns,
                     textPos,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("TableInsert").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("TableInsert").Invoke(this.ocx, paramsArray);
             return ((short)(varResult));
         }
 
@@ -596,9 +588,8 @@ namespace AxTx4oleLib {
             }
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("TableAttrDialog").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("TableAttrDialog").Invoke(this.ocx, paramsArray);
             return ((bool)(varResult));
         }
 
@@ -702,9 +693,8 @@ namespace AxTx4oleLib {
                     dataBuffer,
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("LoadFromMemory").Invoke(this.ocx, varParams);
+            object varResult = targetType_InvokeMember.GetMethod("LoadFromMemory").Invoke(this.ocx, paramsArray);
             return ((bool)(varResult));
         }
 
@@ -719,8 +709,8 @@ namespace AxTx4oleLib {
         }
 
         /// <summary>
-        /// Two Missing entries, for format and curSelection. The cast to object is a plain
-        /// reference conversion, so a null result comes back as null rather than throwing.
+        /// Two Missing entries, for format and curSelection. The result is passed back as it is,
+        /// so a null result comes back as null rather than throwing.
         /// </summary>
         public virtual object SaveToMemory() {
             if ((this.ocx == null)) {
@@ -729,10 +719,8 @@ namespace AxTx4oleLib {
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            object[] varParams = paramsArray;
             System.Type targetType_InvokeMember = typeof(Tx4oleLib._DTX4OLE);
-            object varResult = targetType_InvokeMember.GetMethod("SaveToMemory").Invoke(this.ocx, varParams);
-            return ((object)(varResult));
+            return targetType_InvokeMember.GetMethod("SaveToMemory").Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>

@@ -246,22 +246,21 @@ namespace AxTx4oleLib {
 			// reflection and fills the trailing slots with Missing.Value. COM interop marshals
 			// Missing.Value as an omitted optional argument, so the control falls back to its own
 			// defaults for format and curSelection.
-			object[] temp0 = new object[3];
+			object[] paramsArray = new object[3];
 			// Slot order must match the declared parameter order of _DTX4OLE.SaveToMemoryBuffer:
 			// dataBuffer first, then format, then curSelection.
-			temp0[0] = dataBuffer;
-			temp0[1] = System.Reflection.Missing.Value;
-			temp0[2] = System.Reflection.Missing.Value;
-			object[] paramsArray0 = temp0;
-			System.Type paramType0 = typeof(Tx4oleLib._DTX4OLE);
+			paramsArray[0] = dataBuffer;
+			paramsArray[1] = System.Reflection.Missing.Value;
+			paramsArray[2] = System.Reflection.Missing.Value;
+			System.Type paramType = typeof(Tx4oleLib._DTX4OLE);
 			// GetMethod looks the member up by name alone. The call resolves only while _DTX4OLE
 			// declares a single method with this name.
-			System.Reflection.MethodInfo methodReference0 = paramType0.GetMethod("SaveToMemoryBuffer");
+			System.Reflection.MethodInfo methodReference = paramType.GetMethod("SaveToMemoryBuffer");
 			// MethodInfo.Invoke wraps any exception raised by the COM call in a
 			// TargetInvocationException. Callers of this overload therefore see a different
 			// exception type than callers of the three-argument overload, which calls the
 			// interface directly.
-			return methodReference0.Invoke(this.ocx, paramsArray0);
+			return methodReference.Invoke(this.ocx, paramsArray);
         }
 
         public virtual object SaveToMemoryBuffer(object dataBuffer, object format, object curSelection) {
@@ -459,35 +458,34 @@ namespace AxTx4oleLib {
 			// The array has fourteen slots, one for each parameter of the interface method. The
 			// first thirteen carry the caller's values in declared order, and the last holds
 			// Missing.Value so that kindOfObject is treated as omitted.
-			object[] temp1 = new object[14];
+			object[] paramsArray = new object[14];
 			// The int and short arguments are boxed here. Reflection passes them on as their exact
 			// CLR types, so each slot must keep the type the interface declares; swapping an int
 			// for a short would fail when Invoke matches the argument types.
-			temp1[0] = objectType;
-			temp1[1] = fileName;
-			temp1[2] = textPos;
-			temp1[3] = alignment;
-			temp1[4] = posX;
-			temp1[5] = posY;
-			temp1[6] = scaleX;
-			temp1[7] = scaleY;
-			temp1[8] = textflow;
-			temp1[9] = distanceL;
-			temp1[10] = distanceT;
-			temp1[11] = distanceR;
-			temp1[12] = distanceB;
-			temp1[13] = System.Reflection.Missing.Value;
-			object[] paramsArray1 = temp1;
-			System.Type paramType1 = typeof(Tx4oleLib._DTX4OLE);
+			paramsArray[0] = objectType;
+			paramsArray[1] = fileName;
+			paramsArray[2] = textPos;
+			paramsArray[3] = alignment;
+			paramsArray[4] = posX;
+			paramsArray[5] = posY;
+			paramsArray[6] = scaleX;
+			paramsArray[7] = scaleY;
+			paramsArray[8] = textflow;
+			paramsArray[9] = distanceL;
+			paramsArray[10] = distanceT;
+			paramsArray[11] = distanceR;
+			paramsArray[12] = distanceB;
+			paramsArray[13] = System.Reflection.Missing.Value;
+			System.Type paramType = typeof(Tx4oleLib._DTX4OLE);
 			// This lookup has the same single-name assumption as the SaveToMemoryBuffer lookup: it
 			// works only while one ObjectInsert is declared on _DTX4OLE.
-			System.Reflection.MethodInfo methodReference1 = paramType1.GetMethod("ObjectInsert");
+			System.Reflection.MethodInfo methodReference = paramType.GetMethod("ObjectInsert");
 			// Exceptions raised inside the control arrive wrapped in TargetInvocationException,
 			// unlike in the fourteen-argument overload below.
-			object returnObject1 = methodReference1.Invoke(this.ocx, paramsArray1);
+			object returnObject = methodReference.Invoke(this.ocx, paramsArray);
 			// This is an unboxing cast, so it succeeds only if the returned object is a boxed
 			// short. Any other boxed type raises InvalidCastException instead of being converted.
-			return ((short)(returnObject1));
+			return ((short)(returnObject));
         }
 
         public virtual short ObjectInsert(int objectType, string fileName, int textPos, short alignment, int posX, int posY, short scaleX, short scaleY, short textflow, short distanceL, short distanceT, short distanceR, short distanceB, object kindOfObject) {
@@ -539,15 +537,14 @@ namespace AxTx4oleLib {
             }
 			// The single slot holds Missing.Value, so the dialog opens with whatever activeTab the
 			// control uses when that argument is omitted.
-			object[] temp2 = new object[1];
-			temp2[0] = System.Reflection.Missing.Value;
-			object[] paramsArray2 = temp2;
-			System.Type paramType2 = typeof(Tx4oleLib._DTX4OLE);
-			System.Reflection.MethodInfo methodReference2 = paramType2.GetMethod("ObjectAttrDialog");
-			object returnObject2 = methodReference2.Invoke(this.ocx, paramsArray2);
+			object[] paramsArray = new object[1];
+			paramsArray[0] = System.Reflection.Missing.Value;
+			System.Type paramType = typeof(Tx4oleLib._DTX4OLE);
+			System.Reflection.MethodInfo methodReference = paramType.GetMethod("ObjectAttrDialog");
+			object returnObject = methodReference.Invoke(this.ocx, paramsArray);
 			// The result must be a boxed bool for this unboxing cast to succeed. Exceptions from
 			// the dialog arrive wrapped in TargetInvocationException.
-			return ((bool)(returnObject2));
+			return ((bool)(returnObject));
         }
 
         public virtual bool ObjectAttrDialog(object activeTab) {
